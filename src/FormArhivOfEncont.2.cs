@@ -1,0 +1,205 @@
+namespace CountersControl
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Data;
+    using System.Data.OleDb;
+    using System.Windows.Forms;
+
+    public partial class FormArhivOfEncont : Form
+    {
+        private int mySaveArhivs()
+        {
+            progressBar1.Value = 0;
+            progressBar1.Maximum = 33;
+            progressBar1.Visible = true;
+            DataRow[] dataRowArray = null;
+            bool flag = false;
+            label4.Visible = false;
+            myDataBase.DataSet1.DayArhivEncont.Clear();
+            myDataBase.adapterdayarhivencont.Fill(myDataBase.DataSet1.DayArhivEncont);
+            dataRowArray = myDataBase.DataSet1.DayArhivEncont.Select("iduzel=" + myfocuseduzel.my_iduzelrow, "datearhiv");
+            int value = 0;
+            foreach (DataGridViewRow row in (IEnumerable)dataGridView2.Rows)
+            {
+                DateTime time = new DateTime(int.Parse(row.Cells[2].Value.ToString()) + 0x7d0, int.Parse(row.Cells[1].Value.ToString()), int.Parse(row.Cells[0].Value.ToString()));
+                if (((time.Month == DateTime.Now.Month) && (time.Year == DateTime.Now.Year)) && (time.Day == DateTime.Now.Day))
+                {
+                    break;
+                }
+                flag = false;
+                foreach (DataRow row2 in dataRowArray)
+                {
+                    DateTime time2 = (DateTime)row2["datearhiv"];
+                    if (time2.Year == time.Year)
+                    {
+                        time2 = (DateTime)row2["datearhiv"];
+                        if (time2.Month == time.Month)
+                        {
+                            time2 = (DateTime)row2["datearhiv"];
+                            if (time2.Day == time.Day)
+                            {
+                                time2 = (DateTime)row2["datearhiv"];
+                                if (time2.Hour == time.Hour)
+                                {
+                                    time2 = (DateTime)row2["datearhiv"];
+                                    if (time2.Minute == time.Minute)
+                                    {
+                                        flag = true;
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+                if (!flag)
+                {
+                    myDataBase.adapterdayarhivencont.Insert(new int?(myfocuseduzel.my_iduzelrow), new DateTime?(time), new float?(float.Parse(row.Cells[3].Value.ToString())), new float?(float.Parse(row.Cells[4].Value.ToString())), new float?(float.Parse(row.Cells[5].Value.ToString())), new float?(float.Parse(row.Cells[6].Value.ToString())), new float?(float.Parse(row.Cells[7].Value.ToString())), new float?(float.Parse(row.Cells[8].Value.ToString())), new float?(float.Parse(row.Cells[9].Value.ToString())), new float?(float.Parse(row.Cells[10].Value.ToString())), new float?(float.Parse(row.Cells[11].Value.ToString())), new float?(float.Parse(row.Cells[12].Value.ToString())), new float?(float.Parse(row.Cells[13].Value.ToString())), new float?(float.Parse(row.Cells[14].Value.ToString())), new float?(float.Parse(row.Cells[15].Value.ToString())), new float?(float.Parse(row.Cells[0x10].Value.ToString())), new float?(float.Parse(row.Cells[0x11].Value.ToString())), new float?(float.Parse(row.Cells[0x12].Value.ToString())), new float?(float.Parse(row.Cells[0x13].Value.ToString())), new int?(int.Parse(row.Cells[0x15].Value.ToString())), new int?(0), new int?(0), new int?(0), new float?(float.Parse(row.Cells[0x18].Value.ToString())), new float?(float.Parse(row.Cells[0x19].Value.ToString())), new float?(float.Parse(row.Cells[0x1a].Value.ToString())), new float?(float.Parse(row.Cells[0x1b].Value.ToString())), new float?(float.Parse(row.Cells[0x1c].Value.ToString())), new float?(float.Parse(row.Cells[0x1d].Value.ToString())), new float?(float.Parse(row.Cells[30].Value.ToString())), new float?(float.Parse(row.Cells[0x1f].Value.ToString())), new float?(float.Parse(row.Cells[0x20].Value.ToString())));
+                    value++;
+                }
+                progressBar1.Value++;
+            }
+            label4.Visible = true;
+            this.label4.Text = " добавлено записей - " + value.ToString();
+            if (value > 0)
+            {
+                myDataBase.adapterdayarhivencont.Update(myDataBase.DataSet1.DayArhivEncont);
+                this.myRefreshTableDayArhivEncont();
+            }
+            progressBar1.Visible = false;
+            return value;
+        }
+
+        private void myRefreshTableDayArhivEncont()
+        {
+            if (this.Init)
+            {
+                int selectedIndex = this.comboBox1.SelectedIndex + 1;
+                int year = (int)this.numericUpDown2.Value;
+                int num3 = DateTime.DaysInMonth(year, selectedIndex);
+                int num4 = 0;
+                int num5 = 0;
+                if (selectedIndex < 12)
+                {
+                    num4 = selectedIndex + 1;
+                    num5 = year;
+                }
+                else
+                {
+                    num4 = 1;
+                    num5 = year + 1;
+                }
+                string selectCommandText = "SELECT * FROM dayarhivencont where iduzel=" + myfocuseduzel.my_iduzelrow;
+                selectCommandText = selectCommandText + " and datearhiv >= #" + selectedIndex.ToString("d2") + "/01/" + year.ToString() + "# and datearhiv< #" + num4.ToString("d2") + "/01/" + num5.ToString() + "# order by datearhiv";
+                string str2 = "SELECT * FROM mesarhivencont where iduzel=" + myfocuseduzel.my_iduzelrow;
+                str2 = str2 + " and month = " + selectedIndex.ToString() + " and year = " + year.ToString() + " and begiorend = false";
+                if (this.myadapterday != null)
+                {
+                    this.myadapterday.SelectCommand.CommandText = selectCommandText;
+                }
+                else
+                {
+                    this.myadapterday = new OleDbDataAdapter(selectCommandText, this.myDataBase.adapterdayarhivencont.Connection);
+                }
+                this.dataSet1.Tables[0].Clear();
+                this.myadapterday.Fill(this.dataSet1.Tables[0]);
+                if (this.myadaptermes != null)
+                {
+                    this.myadaptermes.SelectCommand.CommandText = str2;
+                }
+                else
+                {
+                    this.myadaptermes = new OleDbDataAdapter(str2, this.myDataBase.adaptermesarhivencont.Connection);
+                }
+                this.dataSet1.Tables[1].Clear();
+                this.myadaptermes.Fill(this.dataSet1.Tables[1]);
+                if (this.dataGridView5.Columns.Count > 0)
+                {
+                    this.dataGridView5.Columns["iduzel"].Visible = false;
+                    this.dataGridView5.Columns["datearhiv"].HeaderText = "Дата";
+                    this.dataGridView5.Columns["nc1"].Visible = false;
+                    this.dataGridView5.Columns["nc2"].Visible = false;
+                    this.dataGridView5.Columns["nc3"].Visible = false;
+                    this.dataGridView5.Columns["nc4"].Visible = false;
+                }
+            }
+        }
+
+        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.myRefreshTableDayArhivEncont();
+        }
+
+        private void numericUpDown2_ValueChanged(object sender, EventArgs e)
+        {
+            this.myRefreshTableDayArhivEncont();
+        }
+
+        private bool myInitGridsAndParams()
+        {
+            if (!this.ob.myReadParamsForCalculation(out this.ed_Q, out this.ed_Arh_M, out this.max_G1, out this.max_G2, out this.max_G3, out this.max_G4, this.arrOf_KF_G, out this.T1min, out this.T1max, out this.T2min, out this.T2max, out this.T3min, out this.T3max, out this.T4min, out this.T4max, out this.P1min, out this.P1max, out this.P2min, out this.P2max, out this.P3min, out this.P3max, out this.P4min, out this.P4max))
+            {
+                MessageBox.Show(this.ob.myError, "Ошибка чтения параметров для расчета! Скачивание данных будет недоступно!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return false;
+            }
+            if (!this.ed_Arh_M)
+            {
+                this.dataGridView1.Columns[3].HeaderText = "m1 т/час";
+                this.dataGridView1.Columns[4].HeaderText = "m2 т/час";
+                this.dataGridView1.Columns[5].HeaderText = "m3 т/час";
+                this.dataGridView1.Columns[6].HeaderText = "m4 т/час";
+                this.dataGridView2.Columns[3].HeaderText = "m1 т/час";
+                this.dataGridView2.Columns[4].HeaderText = "m2 т/час";
+                this.dataGridView2.Columns[5].HeaderText = "m3 т/час";
+                this.dataGridView2.Columns[6].HeaderText = "m4 т/час";
+                this.dataGridView4.Columns[1].HeaderText = "m1 т/час";
+                this.dataGridView4.Columns[2].HeaderText = "m2 т/час";
+                this.dataGridView4.Columns[3].HeaderText = "m3 т/час";
+                this.dataGridView4.Columns[4].HeaderText = "m4 т/час";
+            }
+            else
+            {
+                this.dataGridView1.Columns[3].HeaderText = "G1 м3/час";
+                this.dataGridView1.Columns[4].HeaderText = "G2 м3/час";
+                this.dataGridView1.Columns[5].HeaderText = "G3 м3/час";
+                this.dataGridView1.Columns[6].HeaderText = "G4 м3/час";
+                this.dataGridView2.Columns[3].HeaderText = "G1 м3/час";
+                this.dataGridView2.Columns[4].HeaderText = "G2 м3/час";
+                this.dataGridView2.Columns[5].HeaderText = "G3 м3/час";
+                this.dataGridView2.Columns[6].HeaderText = "G4 м3/час";
+                this.dataGridView4.Columns[1].HeaderText = "G1 м3/час";
+                this.dataGridView4.Columns[2].HeaderText = "G2 м3/час";
+                this.dataGridView4.Columns[3].HeaderText = "G3 м3/час";
+                this.dataGridView4.Columns[4].HeaderText = "G4 м3/час";
+            }
+            if (!this.ed_Q)
+            {
+                this.dataGridView1.Columns[7].HeaderText = "W1 Гдж/час";
+                this.dataGridView1.Columns[8].HeaderText = "W2 Гдж/час";
+                this.dataGridView1.Columns[0x13].HeaderText = "Q1 Гдж";
+                this.dataGridView1.Columns[20].HeaderText = "Q2 Гдж";
+                this.dataGridView2.Columns[15].HeaderText = "W1 Гдж/час";
+                this.dataGridView2.Columns[0x10].HeaderText = "W2 Гдж/час";
+                this.dataGridView4.Columns[13].HeaderText = "W1 Гдж/час";
+                this.dataGridView4.Columns[14].HeaderText = "W2 Гдж/час";
+                this.dataGridView4.Columns[15].HeaderText = "Q1 Гдж";
+                this.dataGridView4.Columns[0x10].HeaderText = "Q2 Гдж";
+            }
+            else
+            {
+                this.dataGridView1.Columns[7].HeaderText = "W1 Гкал/час";
+                this.dataGridView1.Columns[8].HeaderText = "W2 Гкал/час";
+                this.dataGridView1.Columns[0x13].HeaderText = "Q1 Гкал";
+                this.dataGridView1.Columns[20].HeaderText = "Q2 Гкал";
+                this.dataGridView2.Columns[15].HeaderText = "W1 Гкал/час";
+                this.dataGridView2.Columns[0x10].HeaderText = "W2 Гкал/час";
+                this.dataGridView4.Columns[13].HeaderText = "W1 Гкал/час";
+                this.dataGridView4.Columns[14].HeaderText = "W2 Гкал/час";
+                this.dataGridView4.Columns[15].HeaderText = "Q1 Гкал";
+                this.dataGridView4.Columns[0x10].HeaderText = "Q2 Гкал";
+            }
+            return true;
+        }
+    }
+}
