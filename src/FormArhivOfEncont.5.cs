@@ -3,6 +3,7 @@ namespace CountersControl
     using Microsoft.Office.Interop.Excel;
     using System;
     using System.Windows.Forms;
+    using Range = Microsoft.Office.Interop.Excel.Range;
 
     public partial class FormArhivOfEncont : Form
     {

@@ -37,6 +37,8 @@ namespace CountersControl
             this.текущиеПоказанияToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.настроечныеПараметрыToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem6 = new System.Windows.Forms.ToolStripSeparator();
+            this.отчетToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.пробаToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem8 = new System.Windows.Forms.ToolStripMenuItem();
@@ -160,7 +162,9 @@ namespace CountersControl
             this.тестСвязиToolStripMenuItem,
             this.текущиеПоказанияToolStripMenuItem,
             this.настроечныеПараметрыToolStripMenuItem,
-            this.toolStripMenuItem6});
+            this.toolStripMenuItem6,
+            this.отчетToolStripMenuItem,
+            this.пробаToolStripMenuItem});
             this.узелToolStripMenuItem.MergeIndex = 2;
             this.узелToolStripMenuItem.Name = "узелToolStripMenuItem";
             this.узелToolStripMenuItem.Size = new System.Drawing.Size(50, 21);
@@ -234,6 +238,23 @@ namespace CountersControl
             // 
             this.toolStripMenuItem6.Name = "toolStripMenuItem6";
             this.toolStripMenuItem6.Size = new System.Drawing.Size(269, 6);
+            // 
+            // отчетToolStripMenuItem
+            // 
+            this.отчетToolStripMenuItem.Image = global::CountersControl.Properties.Resources.report;
+            this.отчетToolStripMenuItem.Name = "отчетToolStripMenuItem";
+            this.отчетToolStripMenuItem.Size = new System.Drawing.Size(272, 22);
+            this.отчетToolStripMenuItem.Text = "Суточный отчет";
+            this.отчетToolStripMenuItem.Click += new System.EventHandler(this.отчетToolStripMenuItem_Click);
+            // 
+            // пробаToolStripMenuItem
+            // 
+            this.пробаToolStripMenuItem.Image = global::CountersControl.Properties.Resources.Nastr;
+            this.пробаToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
+            this.пробаToolStripMenuItem.Name = "пробаToolStripMenuItem";
+            this.пробаToolStripMenuItem.Size = new System.Drawing.Size(272, 22);
+            this.пробаToolStripMenuItem.Text = "Программируемые параметры US800 (проба)";
+            this.пробаToolStripMenuItem.Click += new System.EventHandler(this.пробаToolStripMenuItem_Click);
             // 
             // contextMenuStrip1
             // 
@@ -493,5 +514,7 @@ namespace CountersControl
         private System.Windows.Forms.ToolStripMenuItem собратьФайлДляТехподдержкиToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem краткийОбзорToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem системныйЖурналToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem отчетToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem пробаToolStripMenuItem;
     }
 }

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using US800InterfaceRS485;
 
 namespace CountersControl
 {

@@ -405,10 +405,10 @@ namespace CountersControl
                 UInt16 uint16Val;
                 float singleval;
 
-                // The window setting is taken as an integer, and every other setting is taken from
-                // the dialog's float value. The branch depends on this caption matching exactly
-                // the text passed by the click handler.
-                if (paramname == "Окно, мкс")
+                // The window and the signal level are taken as integers, and every other setting is
+                // taken from the dialog's float value. The branch depends on these captions matching
+                // exactly the text passed by the click handlers.
+                if ((paramname == "Окно, мкс") || (paramname == "Уровень сигнала"))
                 {
                     uint16Val = frmParamInput.UInt16Value;
                     txtbox.Text = uint16Val.ToString();

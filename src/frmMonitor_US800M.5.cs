@@ -1,6 +1,5 @@
 #region Using directives
 
-using Ionix.Utils.Forms;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -990,7 +990,7 @@ namespace CountersControl
             buttonExportOptions.Enabled = true;
 
             Thread.Sleep(20);
-            if (obUS800.ACECP_ReadDeviceConfig(ref _data_, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800_2019))
+            if (obUS800.ACECP_ReadDeviceConfig(ref _data_, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800_AXX))
             {
                 FillDeviceConfig(_data_);
             }

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Obmen;
+using static CountersControl.Obmen;
 
 namespace CountersControl
 {

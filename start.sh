@@ -1,0 +1,9 @@
+#!/bin/bash
+# Builds the program, starts the stand-in serial line with its devices (stubs/serial-line.sh), then the program.
+set -e
+cd "$(dirname "$0")"
+dotnet build src -v q -nologo
+eval "$(stubs/serial-line.sh start)"
+trap 'stubs/serial-line.sh stop' EXIT
+echo "Port name for the devices of stubs/DeviceStandIn/devices.txt: $COUNTERSCTL_PORT"
+mono src/bin/Debug/net48/CountersControl.exe

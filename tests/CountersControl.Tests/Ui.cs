@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace CountersControl.Tests
+{
+    /// <summary>
+    /// Test helpers: a fresh database folder for each test, and answers to the modal windows the program opens.
+    /// </summary>
+    public static class Ui
+    {
+        /// <summary>Points |DataDirectory| at a new empty folder, so the program creates a new database there.</summary>
+        public static string NewDataDirectory()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "cc-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            AppDomain.CurrentDomain.SetData("DataDirectory", dir);
+            return dir;
+        }
+
+        public static void Pump(int times = 5)
+        {
+            for (int i = 0; i < times; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>Starts the main window the way Program does and lets it load.</summary>
+        public static Form1 StartMain()
+        {
+            Form1 main = new Form1();
+            main.Show();
+            Pump(20);
+            return main;
+        }
+
+        public static T Child<T>(Form1 main) where T : Form
+        {
+            foreach (Form f in main.MdiChildren)
+            {
+                if (f is T) return (T)f;
+            }
+            return null;
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            Type t = owner.GetType();
+            while (t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance) == null) t = t.BaseType;
+            return (T)t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static TreeView Tree(Form1 main)
+        {
+            return Field<TreeView>(Child<FormListOfPorts>(main).myDBTreeView1, "treeView1");
+        }
+
+        public static void Invoke(object owner, string method, params object[] args)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(owner, args);
+        }
+    }
+
+    /// <summary>
+    /// Answers, in order, the modal windows opened while <see cref="Run"/> runs an action; message boxes are
+    /// answered too, and their texts kept in <see cref="Messages"/>.
+    /// </summary>
+    public sealed class Dialogs
+    {
+        private readonly Queue<Func<Form, bool>> answers = new Queue<Func<Form, bool>>();
+        public readonly List<string> Messages = new List<string>();
+        public readonly List<string> Unexpected = new List<string>();
+
+        public Dialogs On<T>(Action<T> answer) where T : Form
+        {
+            answers.Enqueue(f =>
+            {
+                if (!(f is T)) return false;
+                answer((T)f);
+                return true;
+            });
+            return this;
+        }
+
+        public Dialogs Message(DialogResult result)
+        {
+            answers.Enqueue(f =>
+            {
+                if (f.GetType().Name != "MessageBoxForm") return false;
+                Messages.Add(Ui.Field<string>(f, "msgbox_text"));
+                f.DialogResult = result;
+                return true;
+            });
+            return this;
+        }
+
+        public void Run(Action action)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                foreach (Form f in new List<Form>(EnumerateOpenForms()))
+                {
+                    if (!f.Visible || !f.Modal) continue;
+                    timer.Stop();
+                    if (answers.Count > 0 && answers.Peek()(f))
+                    {
+                        answers.Dequeue();
+                    }
+                    else
+                    {
+                        Unexpected.Add(f.GetType().Name + ": " + (f.GetType().Name == "MessageBoxForm" ? Ui.Field<string>(f, "msgbox_text") : f.Text));
+                        f.DialogResult = DialogResult.Cancel;
+                    }
+                    timer.Start();
+                    break;
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+                Ui.Pump();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            Assert.Empty(Unexpected);
+            Assert.Empty(answers);
+        }
+
+        private static IEnumerable<Form> EnumerateOpenForms()
+        {
+            List<Form> list = new List<Form>();
+            foreach (Form f in Application.OpenForms) list.Add(f);
+            list.Reverse();
+            return list;
+        }
+    }
+}
