@@ -281,10 +281,8 @@ namespace CountersControl
             myArray[2] = new myExcelCell("Column3", "Год", "C", 6, false);
             myArray[3] = new myExcelCell("Column4", "m1", "D", 12, true);
             myArray[4] = new myExcelCell("Column5", "m2", "E", 12, true);
-            // Three entries use the grid column Column5 under different headers, so these sheet
-            // columns all get the same grid values.
-            myArray[5] = new myExcelCell("Column5", "m3", "F", 12, true);
-            myArray[6] = new myExcelCell("Column5", "m4", "G", 12, true);
+            myArray[5] = new myExcelCell("Column6", "m3", "F", 12, true);
+            myArray[6] = new myExcelCell("Column7", "m4", "G", 12, true);
             myArray[7] = new myExcelCell("Column15", "W1", "H", 12, true);
             myArray[8] = new myExcelCell("Column16", "W2", "I", 12, true);
             myArray[9] = new myExcelCell("Column17", "B1", "J", 12, true);

@@ -5,57 +5,56 @@ using System.Threading;
 using System.Windows.Forms;
 
 /*
- * Обмен с узлами учета по последовательному порту (линия RS-485 или GSM-модем).
+ * Obmen: exchange with the metering nodes over a serial port (an RS-485 line or a GSM modem).
  *
- * Кадр запроса и ответа (многобайтные значения - младшим байтом вперед):
- *   [0] сетевой адрес узла   [1] код функции   [2] N - длина кадра в байтах вместе с CRC
- *   запрос: [3..N-3] аргументы функции
- *   ответ:  [3] состояние (0 - выполнено, 1 - функция не поддерживается, 2 - нет таких данных,
- *           3 - нет такой записи журнала), [4..N-3] данные
- *   [N-2], [N-1] CRC-16 Modbus (CRC16.MakeCrc16) байтов 0..N-3, младшим байтом вперед.
- * Узел отвечает только на кадр со своим адресом и верной CRC. Ответ должен начаться за timeread мс,
- * а байты внутри ответа - идти с паузами не больше timereceive мс. Ответ с ненулевым состоянием
- * тоже копируется в буфер вызывающего (байт 3 - код), при отсутствии ответа в байт 3 пишется 0xFF.
- * Буфер вызывающего заполняется на месте: копируется начало кадра ответа по длине буфера.
+ * Frame, request and reply alike (multi-byte values little-endian):
+ *   [0] node address   [1] function code   [2] N = frame length in bytes, CRC included
+ *   request: [3..N-3] arguments
+ *   reply:   [3] status (0 done, 1 function not supported by the device, 2 no such data,
+ *            3 no such log record), [4..N-3] data
+ *   [N-2], [N-1] Modbus CRC-16 (CRC16.MakeCrc16) of bytes 0..N-3, low byte first.
+ * A node answers only a frame with its own address and a valid CRC. The reply must begin within
+ * timeread ms, and its bytes follow each other within timereceive ms. The caller's buffer is filled
+ * in place with the start of the reply frame (as much as fits), a reply with a nonzero status too;
+ * when no valid reply comes, byte 3 of the buffer is set to 0xFF.
  *
- * Код  Член                          Аргументы запроса [3..]              Данные ответа (смещения в кадре)
- * 01   ACECP_ReadDeviceID            -                                    4 код типа: 1 US800(2), 2 US800M
- *                                                                           аналоговая плата, 3 US800M основная, 4 US800_Axx
- * 02   ACECP_ReadBuildID             -                                    4 старшая, 5 младшая часть версии ПО
- * 03   ACECP_ReadDeviceConfig        3 тип                                4 тип, 5.. настройки прибора
- * 04   ACECP_WriteDeviceConfig       3 тип, 4.. настройки (US800M 2 байта, US800(2)/Axx 9)
- * 05   ACECP_ReadChannelConfig       3 тип, 4 канал                       4 тип, 5 канал, 6.. настройки канала
- * 06   ACECP_WriteChannelConfig      3 тип, 4 канал, 5.. настройки (US800M 130 байт, аналоговая плата 98
- *                                    или 130 - по числу лучей в байте 65, US800(2)/Axx 79)
- * 07   ACECP_ReadChannelMeasures     3 тип, 4 канал, 5 набор лучей (0 - все) 4 тип, 5 канал, 6.. измерения
- *                                                                         (аналоговая плата: 6..11 резерв, 12..)
- * 08   ACECP_ReadChannelTimers       3 тип, 4 канал/луч                   4 тип, 5 канал/луч, 6/10/14 времена
- * 09   ACECP_ReadPortConfig          3 порт                               4 тип, 5 порт, 6 адрес, 7..10 код скорости
- * 0A   ACECP_WritePortConfig         3 порт, 4 адрес, 5 код скорости
- * 0B   ACECP_ReadDeviceDateTime      -                                    4 год-2000, 5 мес, 6 день, 7 ч, 8 мин, 9 с
- * 0C   ACECP_WriteDeviceDateTime     3..8 год-2000, мес, день, ч, мин, с (часы компьютера)
- * 0D   ACECP_ReadDeviceState         3 тип                                4 тип, 5.. состояние (22 режим работы)
- * 0E   ACECP_ReadDiagnosticInfo      -                                    4.. диагностика (112 байт)
- * 0F   ACECP_ReadParamNum            3..4 номер параметра                 4..5 номер, 6.. значение
- * 10   ACECP_VerifyRAMROMConfigs     -                                    4 0 - настройки в ОЗУ равны flash
- * 11   ACECP_ReadArchSystemLogs_Raw  3 раздел, 4 подраздел, 5..6 номер    4 раздел, 5 подраздел, 6..7 номер,
- *                                                                         8 длина записи n, 9.. запись, ее CRC
- * 12   ACECP_ExecCmd                 3 команда (1 автокоррекция, 2 загрузка из flash, 3 запись во flash),
- *                                    4..7 аргумент
- * 13   ACECP_ExecCmd_CurrentOutput   3 выход, 4 режим, 5 точка
- * 14   ACECP_ReadSignature           -                                    4..7 сигнатура
- * 20   myLeaveRezhArhiv              -
- * 21   ReadParametrFromU800orEncont  3, 4 номер параметра                 4.. текст ASCII, оканчивается CR
- * 22   myReadArhivParam              3, 4 номер параметра                 4..7 значение (uint)
- * 23   myReadArhivParamEncont        3 группа, 4 параметр, 5 вид архива (0 часовой, 1 суточный,
- *                                    3 интеграторы), 6 год-2000, 7 мес, 8 день, 9 час
- *                                                                         4..7 ячейка (float для группы 11, иначе uint)
- * 24   myReadParamsForCalculation    -                                    4 ed_Q, 5 ed_Arh_M, 6.. 24 float: max_G1..4,
+ * Code  Member                        Request arguments [3..]             Reply data (offsets in the frame)
+ * 01    ACECP_ReadDeviceID            -                                   4 device id: 1 US800(2), 2 US800M analog
+ *                                                                           board, 3 US800M main board, 4 US800_Axx
+ * 02    ACECP_ReadBuildID             -                                   4 major, 5 minor firmware version
+ * 03    ACECP_ReadDeviceConfig        3 device id                         4 device id, 5.. device settings
+ * 04    ACECP_WriteDeviceConfig       3 device id, 4.. settings (US800M 2 bytes, US800(2)/Axx 9)
+ * 05    ACECP_ReadChannelConfig       3 device id, 4 channel              4 device id, 5 channel, 6.. channel settings
+ * 06    ACECP_WriteChannelConfig      3 device id, 4 channel, 5.. settings (US800M 130 bytes; analog board 98,
+ *                                     or 130 when byte 65, the ray count, is 2; US800(2)/Axx 79)
+ * 07    ACECP_ReadChannelMeasures     3 device id, 4 channel, 5 ray set   4 device id, 5 channel, 6.. measures
+ *                                     (0 when not given)                  (analog board: 6..11 reserved, 12..)
+ * 08    ACECP_ReadChannelTimers       3 device id, 4 channel/ray          4 device id, 5 channel/ray, 6, 10, 14 times
+ * 09    ACECP_ReadPortConfig          3 port                              4 device id, 5 port, 6 address, 7..10 baud code
+ * 0A    ACECP_WritePortConfig         3 port, 4 address, 5 baud code
+ * 0B    ACECP_ReadDeviceDateTime      -                                   4 year-2000, 5 month, 6 day, 7 h, 8 min, 9 s
+ * 0C    ACECP_WriteDeviceDateTime     3..8 year-2000, month, day, h, min, s (the computer's clock)
+ * 0D    ACECP_ReadDeviceState         3 device id                         4 device id, 5.. state (22 work mode)
+ * 0E    ACECP_ReadDiagnosticInfo      -                                   4..115 diagnostics
+ * 0F    ACECP_ReadParamNum            3..4 parameter number               4..5 parameter number, 6.. value
+ * 10    ACECP_VerifyRAMROMConfigs     -                                   4 0 = settings in RAM equal flash
+ * 11    ACECP_ReadArchSystemLogs_Raw  3 chapter, 4 sub, 5..6 record no.   4 chapter, 5 sub, 6..7 record no., 8 record
+ *                                                                         length n, 9.. record, then its own CRC
+ * 12    ACECP_ExecCmd                 3 command (1 auto-correction, 2 load settings from flash,
+ *                                     3 store settings to flash), 4..7 argument
+ * 13    ACECP_ExecCmd_CurrentOutput   3 output, 4 mode, 5 point
+ * 14    ACECP_ReadSignature           -                                   4..7 signature
+ * 20    myLeaveRezhArhiv              -
+ * 21    ReadParametrFromU800orEncont  3, 4 parameter number               4.. ASCII text ending in CR
+ * 22    myReadArhivParam              3, 4 parameter number               4..7 value (uint)
+ * 23    myReadArhivParamEncont        3 group, 4 parameter, 5 archive kind (0 hourly, 1 daily, 3 integrators),
+ *                                     6 year-2000, 7 month, 8 day, 9 hour 4..7 cell (float in group 11, else uint)
+ * 24    myReadParamsForCalculation    -                                   4 ed_Q, 5 ed_Arh_M, 6.. 24 floats: max_G1..4,
  *                                                                         arrOf_KF_G[0..3], T1min..T4max, P1min..P4max
  *
- * Модем - AT-команды строками с CR по тому же порту: ATD<номер> (ответ CONNECT), ATH (перед ней
- * "+++" с паузами по 1 с, если соединение установлено), AT+CLCC (список соединений),
- * AT+CFUN=1,1 (перезагрузка). Закрытие порта соединение не разрывает.
+ * Modem: AT command lines ending in CR over the same port: ATD<number> (answer CONNECT...), ATH (preceded
+ * by "+++" between 1 s pauses while a call is up), AT+CLCC (active calls), AT+CFUN=1,1 (restart).
+ * Closing the port does not hang up.
  */
 namespace CountersControl
 {
@@ -101,7 +100,7 @@ namespace CountersControl
         private string sError = "";
         private bool bModemConnected;
         /// <summary>
-        /// The last reply frame with a valid CRC, and its length without the CRC.
+        /// The last reply frame as received, and its length without the CRC (0 when it was not valid).
         /// </summary>
         private byte[] reply = new byte[256];
         private int replyLength;
@@ -227,7 +226,7 @@ namespace CountersControl
             }
             if (!CRC16.CheckCrc16(reply, len - 2) || reply[0] != addr || reply[1] != func)
             {
-                sError = node + ": ошибка контрольной суммы ответа";
+                sError = node + (CRC16.CheckCrc16(reply, len - 2) ? ": неверный ответ" : ": ошибка контрольной суммы ответа");
                 reply[3] = 0xFF;
                 return false;
             }
