@@ -427,7 +427,7 @@ namespace CountersControl
                 oRange.ColumnWidth = 15;
                 // The date is rebuilt from the day, month and year cells at indexes 0, 1 and 2; a
                 // non-numeric or out-of-range cell throws here.
-                DateTime dd = new DateTime(int.Parse(myRow.Cells[2].Value.ToString()), int.Parse(myRow.Cells[1].Value.ToString()), int.Parse(myRow.Cells[0].Value.ToString()));
+                DateTime dd = new DateTime(int.Parse(myRow.Cells[2].Value.ToString()) + 2000, int.Parse(myRow.Cells[1].Value.ToString()), int.Parse(myRow.Cells[0].Value.ToString()));
                 oRange.Value2 = dd.ToShortDateString();
                 snom = "B" + nRow.ToString();
                 oRange = oSheet.get_Range(snom, snom);

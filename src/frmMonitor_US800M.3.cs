@@ -249,11 +249,11 @@ namespace CountersControl
                     i += 8;
 
                     //Напряжение, подаваемое на ПЭП
-                    uint16Val = Convert.ToUInt16(textBoxVoltage1.Text);
+                    uint16Val = Convert.ToUInt16(textBoxVoltage2.Text);
                     if (uint16Val > 4095)
                     {
                         uint16Val = 4095;
-                        textBoxVoltage1.Text = "4095";
+                        textBoxVoltage2.Text = "4095";
                     }
                     Array.Copy(BitConverter.GetBytes(uint16Val), 0, arrParams, i, 2);
                     i += 2;

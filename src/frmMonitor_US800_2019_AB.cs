@@ -1147,6 +1147,7 @@ namespace CountersControl
 			ChannelConfigRead_Block = true;
 
 			frmParamInput.ParamName = paramname;
+			frmParamInput.DevID = Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800M_ANALOG_BOARD;
 			frmParamInput.TextBoxVal = txtbox.Text;
 			if (frmParamInput.ShowDialog() == DialogResult.OK)
 			{

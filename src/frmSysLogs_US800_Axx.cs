@@ -381,9 +381,9 @@ namespace CountersControl
                     TimeLogMinutes = Convert.ToByte(Convert.ToByte((DataArray[10] & 15) << 2) + Convert.ToByte((DataArray[9] & 192) >> 6));
                     TimeLogSeconds = Convert.ToByte(DataArray[9] & 63);
 
-                    // Unlike the other three logs, this line gets no trailing "\n". Export relies
-                    // on each item's own "\n" to separate entries.
-                    OutputString += String.Format("Время {2:00}.{1:00}.{0:0000} {3:00}:{4:00}:{5:00};",
+                    // As in the other three logs, the line ends with "\n": export relies on each
+                    // item's own "\n" to separate entries.
+                    OutputString += String.Format("Время {2:00}.{1:00}.{0:0000} {3:00}:{4:00}:{5:00};\n",
                                     (2000 + DateLogYears + 20), DateLogMonths, DateLogDays, TimeLogHour, TimeLogMinutes, TimeLogSeconds);
                 }
                 else

@@ -290,6 +290,12 @@ namespace DeviceStandIn
                 return 4;
             }
             r[4] = id;
+            // Config, measure, timer and state requests name a board: another board's gets "no such data".
+            if (((f[1] >= 0x03 && f[1] <= 0x08) || f[1] == 0x0D) && f[3] != id)
+            {
+                status = 2;
+                return 4;
+            }
             switch (f[1])
             {
                 case 0x01:

@@ -101,15 +101,28 @@ namespace CountersControl.Tests
             return this;
         }
 
+        /// <summary>Answers Mono's open or save file window with the path.</summary>
+        public Dialogs File(string path)
+        {
+            return On<Form>(f =>
+            {
+                FileDialog owner = Ui.Field<FileDialog>(f, "owner");
+                Ui.Field<ComboBox>(owner, "fileNameComboBox").Text = path;
+                Ui.Field<Button>(owner, "openSaveButton").PerformClick();
+            });
+        }
+
         public void Run(Action action)
         {
+            // Windows open before the action (an outer dialog being answered) are not this run's to answer.
+            List<Form> before = new List<Form>(EnumerateOpenForms());
             Timer timer = new Timer();
             timer.Interval = 50;
             timer.Tick += delegate
             {
                 foreach (Form f in new List<Form>(EnumerateOpenForms()))
                 {
-                    if (!f.Visible || !f.Modal) continue;
+                    if (!f.Visible || !f.Modal || before.Contains(f)) continue;
                     timer.Stop();
                     if (answers.Count > 0 && answers.Peek()(f))
                     {
@@ -128,13 +141,13 @@ namespace CountersControl.Tests
             try
             {
                 action();
-                Ui.Pump();
             }
             finally
             {
                 timer.Stop();
                 timer.Dispose();
             }
+            Ui.Pump();
             Assert.Empty(Unexpected);
             Assert.Empty(answers);
         }
