@@ -176,7 +176,7 @@ namespace CountersControl.Tests
                 Assert.Equal("00:00", Cell(hours, 0, 0));
                 Assert.Equal("5", Cell(hours, 0, 1));
                 Assert.Equal((4.93).ToString(), Cell(hours, 0, 2));
-                Assert.Equal((82.9).ToString(), Cell(hours, 0, 9));
+                Assert.Equal((82.9).ToString(), Cell(hours, 0, 5));
                 Assert.Equal((0.152).ToString(), Cell(hours, 0, 15));
                 Assert.Equal((0.234).ToString(), Cell(hours, 0, 16));
                 Assert.Equal("1", Cell(hours, 0, 18));
