@@ -333,29 +333,51 @@ namespace CountersControl.CountersControlDataSetTableAdapters
         }
     }
 
+    /// <summary>
+    /// What the adapters share: one connection from the settings, and one data adapter whose commands
+    /// are built from the typed table on first use (UPDATE and DELETE only for a table keyed by id).
+    /// </summary>
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class PortsTableAdapter : global::System.ComponentModel.Component
+    public abstract class TableAdapterBase : global::System.ComponentModel.Component
     {
+        private readonly Func<DataTable> newTable;
+
+        private readonly string orderBy;
+
         private OleDbDataAdapter _adapter;
 
         private OleDbConnection _connection;
 
-        public PortsTableAdapter()
+        protected TableAdapterBase(Func<DataTable> newTable, string orderBy)
         {
+            this.newTable = newTable;
+            this.orderBy = orderBy;
         }
 
-        private OleDbDataAdapter Adapter
+        protected OleDbDataAdapter Adapter
         {
             get
             {
                 if (this._adapter == null)
                 {
-                    this.InitAdapter();
+                    DataTable table = this.newTable();
+                    this._adapter = new OleDbDataAdapter();
+                    this._adapter.SelectCommand = TableAdapterCommands.Select(this.Connection, table, this.orderBy);
+                    this._adapter.InsertCommand = TableAdapterCommands.Insert(this.Connection, table);
+                    if (table.PrimaryKey.Length == 1)
+                    {
+                        this._adapter.UpdateCommand = TableAdapterCommands.Update(this.Connection, table);
+                        this._adapter.DeleteCommand = TableAdapterCommands.Delete(this.Connection, table);
+                    }
                 }
                 return this._adapter;
             }
         }
 
+        /// <summary>
+        /// The archive form runs its own queries through the DayArhivEncont and MesArhivEncont
+        /// adapters' connections.
+        /// </summary>
         internal OleDbConnection Connection
         {
             get
@@ -368,20 +390,23 @@ namespace CountersControl.CountersControlDataSetTableAdapters
             }
         }
 
-        private void InitAdapter()
+        protected int FillTable(DataTable dataTable)
         {
-            DataTable table = new CountersControlDataSet.PortsDataTable();
-            this._adapter = new OleDbDataAdapter();
-            this._adapter.SelectCommand = TableAdapterCommands.Select(this.Connection, table, "[id]");
-            this._adapter.InsertCommand = TableAdapterCommands.Insert(this.Connection, table);
-            this._adapter.UpdateCommand = TableAdapterCommands.Update(this.Connection, table);
-            this._adapter.DeleteCommand = TableAdapterCommands.Delete(this.Connection, table);
+            dataTable.Clear();
+            return this.Adapter.Fill(dataTable);
+        }
+    }
+
+    public partial class PortsTableAdapter : TableAdapterBase
+    {
+        public PortsTableAdapter()
+            : base(() => new CountersControlDataSet.PortsDataTable(), "[id]")
+        {
         }
 
         public virtual int Fill(CountersControlDataSet.PortsDataTable dataTable)
         {
-            dataTable.Clear();
-            return this.Adapter.Fill(dataTable);
+            return this.FillTable(dataTable);
         }
 
         public virtual int Update(CountersControlDataSet.PortsDataTable dataTable)
@@ -390,56 +415,17 @@ namespace CountersControl.CountersControlDataSetTableAdapters
         }
     }
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class UzelsTableAdapter : global::System.ComponentModel.Component
+    public partial class UzelsTableAdapter : TableAdapterBase
     {
-        private OleDbDataAdapter _adapter;
-
-        private OleDbConnection _connection;
-
+        // Oldest first: a node just inserted is the last row after the refill.
         public UzelsTableAdapter()
+            : base(() => new CountersControlDataSet.UzelsDataTable(), "[id]")
         {
-        }
-
-        private OleDbDataAdapter Adapter
-        {
-            get
-            {
-                if (this._adapter == null)
-                {
-                    this.InitAdapter();
-                }
-                return this._adapter;
-            }
-        }
-
-        internal OleDbConnection Connection
-        {
-            get
-            {
-                if (this._connection == null)
-                {
-                    this._connection = TableAdapterCommands.NewConnection();
-                }
-                return this._connection;
-            }
-        }
-
-        private void InitAdapter()
-        {
-            DataTable table = new CountersControlDataSet.UzelsDataTable();
-            this._adapter = new OleDbDataAdapter();
-            // Oldest first: a node just inserted is the last row after the refill.
-            this._adapter.SelectCommand = TableAdapterCommands.Select(this.Connection, table, "[id]");
-            this._adapter.InsertCommand = TableAdapterCommands.Insert(this.Connection, table);
-            this._adapter.UpdateCommand = TableAdapterCommands.Update(this.Connection, table);
-            this._adapter.DeleteCommand = TableAdapterCommands.Delete(this.Connection, table);
         }
 
         public virtual int Fill(CountersControlDataSet.UzelsDataTable dataTable)
         {
-            dataTable.Clear();
-            return this.Adapter.Fill(dataTable);
+            return this.FillTable(dataTable);
         }
 
         public virtual int Update(CountersControlDataSet.UzelsDataTable dataTable)
@@ -462,96 +448,29 @@ namespace CountersControl.CountersControlDataSetTableAdapters
         }
     }
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class NowParametersTableAdapter : global::System.ComponentModel.Component
+    public partial class NowParametersTableAdapter : TableAdapterBase
     {
-        private OleDbDataAdapter _adapter;
-
-        private OleDbConnection _connection;
-
         public NowParametersTableAdapter()
+            : base(() => new CountersControlDataSet.NowParametersDataTable(), "[id]")
         {
-        }
-
-        private OleDbDataAdapter Adapter
-        {
-            get
-            {
-                if (this._adapter == null)
-                {
-                    this._adapter = new OleDbDataAdapter();
-                    this._adapter.SelectCommand = TableAdapterCommands.Select(this.Connection,
-                        new CountersControlDataSet.NowParametersDataTable(), "[id]");
-                }
-                return this._adapter;
-            }
-        }
-
-        internal OleDbConnection Connection
-        {
-            get
-            {
-                if (this._connection == null)
-                {
-                    this._connection = TableAdapterCommands.NewConnection();
-                }
-                return this._connection;
-            }
         }
 
         public virtual int Fill(CountersControlDataSet.NowParametersDataTable dataTable)
         {
-            dataTable.Clear();
-            return this.Adapter.Fill(dataTable);
+            return this.FillTable(dataTable);
         }
     }
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class DayArhivEncontTableAdapter : global::System.ComponentModel.Component
+    public partial class DayArhivEncontTableAdapter : TableAdapterBase
     {
-        private OleDbDataAdapter _adapter;
-
-        private OleDbConnection _connection;
-
         public DayArhivEncontTableAdapter()
+            : base(() => new CountersControlDataSet.DayArhivEncontDataTable(), null)
         {
-        }
-
-        private OleDbDataAdapter Adapter
-        {
-            get
-            {
-                if (this._adapter == null)
-                {
-                    DataTable table = new CountersControlDataSet.DayArhivEncontDataTable();
-                    this._adapter = new OleDbDataAdapter();
-                    this._adapter.SelectCommand = TableAdapterCommands.Select(this.Connection, table, null);
-                    this._adapter.InsertCommand = TableAdapterCommands.Insert(this.Connection, table);
-                }
-                return this._adapter;
-            }
-        }
-
-        /// <summary>
-        /// The archive form runs its own queries on DayArhivEncont and FormOfReportsParamsTeplo
-        /// through this connection.
-        /// </summary>
-        internal OleDbConnection Connection
-        {
-            get
-            {
-                if (this._connection == null)
-                {
-                    this._connection = TableAdapterCommands.NewConnection();
-                }
-                return this._connection;
-            }
         }
 
         public virtual int Fill(CountersControlDataSet.DayArhivEncontDataTable dataTable)
         {
-            dataTable.Clear();
-            return this.Adapter.Fill(dataTable);
+            return this.FillTable(dataTable);
         }
 
         public virtual int Update(CountersControlDataSet.DayArhivEncontDataTable dataTable)
@@ -570,68 +489,22 @@ namespace CountersControl.CountersControlDataSetTableAdapters
         }
     }
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class MesArhivEncontTableAdapter : global::System.ComponentModel.Component
+    /// <summary>
+    /// Only its connection is used: the archive form reads MesArhivEncont with its own query.
+    /// </summary>
+    public partial class MesArhivEncontTableAdapter : TableAdapterBase
     {
-        private OleDbConnection _connection;
-
         public MesArhivEncontTableAdapter()
+            : base(null, null)
         {
-        }
-
-        /// <summary>
-        /// The archive form reads MesArhivEncont with its own query through this connection.
-        /// </summary>
-        internal OleDbConnection Connection
-        {
-            get
-            {
-                if (this._connection == null)
-                {
-                    this._connection = TableAdapterCommands.NewConnection();
-                }
-                return this._connection;
-            }
         }
     }
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class FormOfReportsParamsTeploTableAdapter : global::System.ComponentModel.Component
+    public partial class FormOfReportsParamsTeploTableAdapter : TableAdapterBase
     {
-        private OleDbDataAdapter _adapter;
-
-        private OleDbConnection _connection;
-
         public FormOfReportsParamsTeploTableAdapter()
+            : base(() => new CountersControlDataSet.FormOfReportsParamsTeploDataTable(), "[id]")
         {
-        }
-
-        private OleDbDataAdapter Adapter
-        {
-            get
-            {
-                if (this._adapter == null)
-                {
-                    DataTable table = new CountersControlDataSet.FormOfReportsParamsTeploDataTable();
-                    this._adapter = new OleDbDataAdapter();
-                    this._adapter.InsertCommand = TableAdapterCommands.Insert(this.Connection, table);
-                    this._adapter.UpdateCommand = TableAdapterCommands.Update(this.Connection, table);
-                    this._adapter.DeleteCommand = TableAdapterCommands.Delete(this.Connection, table);
-                }
-                return this._adapter;
-            }
-        }
-
-        internal OleDbConnection Connection
-        {
-            get
-            {
-                if (this._connection == null)
-                {
-                    this._connection = TableAdapterCommands.NewConnection();
-                }
-                return this._connection;
-            }
         }
 
         public virtual int Update(CountersControlDataSet.FormOfReportsParamsTeploDataTable dataTable)

@@ -7,13 +7,6 @@ namespace CountersControl.Tests
 {
     public class DatabaseTests
     {
-        private static void InsertUzel(DataBase db, int idport, string type, byte address)
-        {
-            db.adapteruzels.Insert(idport, type, address, 9600, 500, "котельная", "", "Узел " + address, 0, 0, 1.5f, 2.5f, 77, 12, "Иванов", "20",
-                "s1", DateTime.Today, "s2", DateTime.Today, "s3", DateTime.Today, "s4", DateTime.Today,
-                "s5", DateTime.Today, "s6", DateTime.Today, "s7", DateTime.Today, "s8", new DateTime(2026, 5, 4), 1, "Гкал", "т", "место", 100, "");
-        }
-
         [Fact]
         public void PortsAndUzelsRoundTripThroughTheAdapters()
         {
@@ -27,8 +20,8 @@ namespace CountersControl.Tests
             db.adapterports.Update(db.DataSet1.Ports);
             db.adapterports.Fill(db.DataSet1.Ports);
             int idport = (int)db.DataSet1.Ports.Rows[0]["id"];
-            InsertUzel(db, idport, "US800", 3);
-            InsertUzel(db, idport, "Encont", 4);
+            Ui.InsertUzel(db, idport, "US800", 3, "Узел 3");
+            Ui.InsertUzel(db, idport, "Encont", 4, "Узел 4");
 
             DataBase again = new DataBase();
             again.adapterports.Fill(again.DataSet1.Ports);
@@ -67,7 +60,7 @@ namespace CountersControl.Tests
             db.DataSet1.Ports.Rows.Add(port);
             db.adapterports.Update(db.DataSet1.Ports);
             int idport = (int)port["id"];
-            InsertUzel(db, idport, "Encont", 4);
+            Ui.InsertUzel(db, idport, "Encont", 4, "Узел 4");
             db.adapterports.Fill(db.DataSet1.Ports);
             db.adapteruzels.Fill(db.DataSet1.Uzels);
             int iduzel = (int)db.DataSet1.Uzels.Rows[0]["id"];

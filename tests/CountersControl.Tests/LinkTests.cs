@@ -18,9 +18,7 @@ namespace CountersControl.Tests
             {
                 string type = (string)typeAndAddress[i];
                 byte address = Convert.ToByte(typeAndAddress[i + 1]);
-                main.myDataBase.adapteruzels.Insert(idport, type, address, 9600, 300, "", "", type + " " + address, 0, 0, 0f, 0f, 0, 0, "", "20",
-                    "", DateTime.Today, "", DateTime.Today, "", DateTime.Today, "", DateTime.Today,
-                    "", DateTime.Today, "", DateTime.Today, "", DateTime.Today, "", DateTime.Today, 1, "Гкал", "т", "", 100, "+70000000001");
+                Ui.InsertUzel(main.myDataBase, idport, type, address, type + " " + address);
             }
             Ui.Child<FormListOfPorts>(main).myFillTree();
             return MainWindowTests.OpenPort(main, 0);

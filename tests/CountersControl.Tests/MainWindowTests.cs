@@ -48,9 +48,7 @@ namespace CountersControl.Tests
 
             // A node in the first port, so that port cannot be deleted.
             int idport = (int)main.myDataBase.DataSet1.Ports.Rows[0]["id"];
-            main.myDataBase.adapteruzels.Insert(idport, "US800", (byte)5, 9600, 500, "", "", "Узел 5", 0, 0, 0f, 0f, 0, 0, "", "20",
-                "", DateTime.Today, "", DateTime.Today, "", DateTime.Today, "", DateTime.Today,
-                "", DateTime.Today, "", DateTime.Today, "", DateTime.Today, "", DateTime.Today, 1, "Гкал", "т", "", 100, "");
+            Ui.InsertUzel(main.myDataBase, idport, "US800", 5, "Узел 5");
             Child<FormListOfPorts>(main).myFillTree();
             tree = Ui.Tree(main);
             Assert.Equal("Узел 5", tree.Nodes[0].Nodes[0].Text);
@@ -100,9 +98,7 @@ namespace CountersControl.Tests
             Form1 main = Ui.StartMain();
             AddPort(main, "Порт", "RS-232", "/tmp/port-c");
             int idport = (int)main.myDataBase.DataSet1.Ports.Rows[0]["id"];
-            main.myDataBase.adapteruzels.Insert(idport, "Encont", (byte)9, 9600, 500, "", "", "Теплоузел", 0, 0, 0f, 0f, 4321, 0, "", "20",
-                "", DateTime.Today, "", DateTime.Today, "", DateTime.Today, "", DateTime.Today,
-                "", DateTime.Today, "", DateTime.Today, "", DateTime.Today, "", DateTime.Today, 1, "Гкал", "т", "", 100, "");
+            Ui.InsertUzel(main.myDataBase, idport, "Encont", 9, "Теплоузел");
             Child<FormListOfPorts>(main).myFillTree();
             FormPort port = OpenPort(main, 0);
             UzelObj uzel = (UzelObj)TilesOf(port, "UzelObj")[0];

@@ -23,6 +23,14 @@ namespace CountersControl.Tests
             return dir;
         }
 
+        /// <summary>A node row written the way FormPort writes one, through the Uzels adapter's Insert.</summary>
+        public static void InsertUzel(DataBase db, int idport, string type, byte address, string name)
+        {
+            db.adapteruzels.Insert(idport, type, address, 9600, 300, "", "", name, 0, 0, 1.5f, 2.5f, 4321, 0, "", "20",
+                "", DateTime.Today, "", DateTime.Today, "", DateTime.Today, "", DateTime.Today,
+                "", DateTime.Today, "", DateTime.Today, "", DateTime.Today, "", new DateTime(2026, 5, 4), 1, "Гкал", "т", "", 100, "+70000000001");
+        }
+
         public static void Pump(int times = 5)
         {
             for (int i = 0; i < times; i++)
