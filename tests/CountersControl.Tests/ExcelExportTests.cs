@@ -44,8 +44,8 @@ namespace CountersControl.Tests
             grid.Columns.Add("Column1", "День");
             grid.Columns.Add("Column4", "m1");
             grid.Columns.Add("Column9", "P4");
-            grid.Rows.Add("01", "12.345", "0.5");
-            grid.Rows.Add("02", "7", "1.25");
+            grid.Rows.Add("01", 12.345.ToString(), 0.5.ToString());
+            grid.Rows.Add("02", "7", 1.25.ToString());
             myExcelCell[] cells = {
                 new myExcelCell("Column1", "День", "A", 6, false),
                 new myExcelCell("Column9", "P4", "C", 12, true),

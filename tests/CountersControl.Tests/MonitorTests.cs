@@ -191,19 +191,22 @@ namespace CountersControl.Tests
                     Assert.Empty(Edit(w, "textBoxInnerDiameter_MouseDoubleClick", 0.2.ToString()));
                     Assert.Equal(0.2.ToString(), Text(w, "textBoxInnerDiameter"));
                     Choose(w, "textBoxWorkmode_MouseDoubleClick", "По модулю");
-                    Answered(line, "06", 2);
+                    // A decimal list value, written as the list shows it (a decimal comma, the users' culture).
+                    Choose(w, "textBoxAveragingTime1_MouseDoubleClick", "5,0");
+                    Answered(line, "06", 3);
 
                     Assert.Equal(new[] { "Ошибка ввода параметра (требуется значение от 1 до 3000)" },
                         Edit(w, "textBoxWindow_MouseDoubleClick", "3500", true));
                     Assert.Equal(new[] { "Ошибка ввода параметра" }, Edit(w, "textBoxConsumptionGain_MouseDoubleClick", "abc", true));
                     Assert.Equal("1500", Text(w, "textBoxWindow"));
                     Assert.Equal("200", Text(w, "textBoxConsumptionGain"));
-                    Answered(line, "06", 2);
+                    Answered(line, "06", 3);
                 });
                 InWindow<frmMonitor_US800_2019_AB>(port, 0, w =>
                 {
                     Shows(w, "textBoxInnerDiameter", 0.2.ToString());
                     Assert.Equal("По модулю", Text(w, "textBoxWorkmode"));
+                    Assert.Equal(5.0.ToString(), Text(w, "textBoxAveragingTime"));
                     Assert.Equal("1500", Text(w, "textBoxWindow"));
                     Assert.Equal("200", Text(w, "textBoxConsumptionGain"));
                 });
@@ -363,7 +366,8 @@ namespace CountersControl.Tests
                     diag.ReadXml(new StringReader(SaveAs(w, "buttonDiagnInfo")));
                     Assert.Equal(100, diag.Tables[0].Rows.Count);
                     Assert.Equal("123456", diag.Tables[0].Rows[99]["SysTick"]);
-                    Assert.Equal(25.1f.ToString(), diag.Tables[0].Rows[0]["ChnAvgConsumption"]);
+                    // A float column: XML writes it in the invariant format.
+                    Assert.Equal("25.1", diag.Tables[0].Rows[0]["ChnAvgConsumption"]);
                 });
             }, "US800(2)", 4, "US800_Axx", 7, "US800M_AB", 5);
         }
