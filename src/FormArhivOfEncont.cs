@@ -637,8 +637,8 @@ namespace CountersControl
                     byte parameter;
                     byte param = 0;
 
-                    dataGridView4.Rows[numofrow].Cells[18].Value = dm.ToString();
-                    dataGridView4.Rows[numofrow].Cells[17].Value = dq.ToString();
+                    dataGridView4.Rows[numofrow].Cells[17].Value = dm.ToString();
+                    dataGridView4.Rows[numofrow].Cells[18].Value = dq.ToString();
 
                     for (param = 0; param < 4; param++)
                     {
@@ -780,6 +780,92 @@ namespace CountersControl
             progressBar3.Visible = false;
             button4.Enabled = true;
 
+        }
+
+        //Скачать архив за год
+        private void button14_Click(object sender, EventArgs e)
+        {
+            // One step per month of the year.
+            progressBar5.Value = 0;
+            progressBar5.Visible = true;
+            button14.Enabled = false;
+
+            ob.mySetupComPort(myDataRow["typeuzel"].ToString(), (byte)myDataRow["addres"], my_port.myNumPort, (int)myDataRow["baudrate"], (int)myDataRow["timeread"], (int)myDataRow["timereceive"]);
+            if (!ob.mySerialPortOpen())
+            {
+                MessageBox.Show("Ошибка открытия порта", "Ошибка",
+                                      MessageBoxButtons.OK,
+                                      MessageBoxIcon.Hand);
+            }
+            else
+            {
+                // The same two-digit year offset from 2000 as in the daily download.
+                myReadYearArhiv((byte)(numericUpDown2.Value - 2000));
+            }
+            // Every way out of the download closes the port here.
+            ob.mySerialPortClose();
+            progressBar5.Visible = false;
+            button14.Enabled = true;
+        }
+
+        /// <summary>
+        /// Reads the monthly archive of each month of the year into dataGridView1, one row per month
+        /// that has data, with the same cells and scaling as the daily download. A failed read shows
+        /// the error and ends the download; the months read before it stay in the grid.
+        /// </summary>
+        private void myReadYearArhiv(byte yeararh)
+        {
+            // Group 11 cells and the grid columns they go to: m1..m4, W1, W2, T1..T4, P1..P4.
+            byte[] floatparams = { 0, 1, 2, 3, 4, 6, 9, 10, 11, 12, 13, 14, 15, 16 };
+            int[] floatcells = { 3, 4, 5, 6, 7, 8, 11, 12, 13, 14, 15, 16, 17, 18 };
+            float value;
+            uint work, fault, q1, q2;
+
+            dataGridView1.Rows.Clear();
+            for (byte montharh = 1; montharh <= 12; montharh++)
+            {
+                progressBar5.Value = montharh;
+                progressBar5.Refresh();
+                if (!myReadMonthParam(12, 5, yeararh, montharh, out value, out work)) return;
+                if (!myReadMonthParam(12, 7, yeararh, montharh, out value, out fault)) return;
+                // A month with zero work time and zero fault time has no archive record, as a day in
+                // the daily download.
+                if (work == 0 && fault == 0) continue;
+                if (!myReadMonthParam(12, 4, yeararh, montharh, out value, out q1)) return;
+                if (!myReadMonthParam(12, 6, yeararh, montharh, out value, out q2)) return;
+
+                object[] cells = new object[21];
+                // The year is stored as the two-digit offset; the chart adds 2000 back.
+                cells[0] = "1";
+                cells[1] = montharh.ToString();
+                cells[2] = yeararh.ToString();
+                // Work and fault time in units of 1/10000 h; Q1 and Q2 use the coefficients of M1 and M2.
+                cells[9] = Math.Round((double)work / 10000.0, 3).ToString();
+                cells[10] = Math.Round((double)fault / 10000.0, 3).ToString();
+                cells[19] = ob.myRound((double)((float)q1 / arrOf_KF_G[0])).ToString();
+                cells[20] = ob.myRound((double)((float)q2 / arrOf_KF_G[1])).ToString();
+                for (int i = 0; i < floatparams.Length; i++)
+                {
+                    if (!myReadMonthParam(11, floatparams[i], yeararh, montharh, out value, out q1)) return;
+                    // Masses and heat to three places, temperatures and pressures to two.
+                    cells[floatcells[i]] = Math.Round((double)value, i < 6 ? 3 : 2).ToString();
+                }
+                dataGridView1.Rows.Add(cells);
+            }
+        }
+
+        /// <summary>
+        /// One cell of the monthly archive (kind 2) of the month, asked for as day 1, hour 0. A failed
+        /// read is shown to the user and returns false.
+        /// </summary>
+        private bool myReadMonthParam(byte group, byte param, byte year, byte month, out float value, out uint raw)
+        {
+            if (ob.myReadArhivParamEncont(group, param, 2, year, month, 1, 0, out value, out raw))
+            {
+                return true;
+            }
+            MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            return false;
         }
 
         

@@ -47,7 +47,8 @@ using System.Windows.Forms;
  * 20    myLeaveRezhArhiv              -
  * 21    ReadParametrFromU800orEncont  3, 4 parameter number               4.. ASCII text ending in CR
  * 22    myReadArhivParam              3, 4 parameter number               4..7 value (uint)
- * 23    myReadArhivParamEncont        3 group, 4 parameter, 5 archive kind (0 hourly, 1 daily, 3 integrators),
+ * 23    myReadArhivParamEncont        3 group, 4 parameter, 5 archive kind (0 hourly, 1 daily, 2 monthly (day 1),
+ *                                     3 integrators),
  *                                     6 year-2000, 7 month, 8 day, 9 hour 4..7 cell (float in group 11, else uint)
  * 24    myReadParamsForCalculation    -                                   4 ed_Q, 5 ed_Arh_M, 6.. 24 floats: max_G1..4,
  *                                                                         arrOf_KF_G[0..3], T1min..T4max, P1min..P4max

@@ -27,7 +27,7 @@ namespace DeviceStandIn
         public TimeSpan ClockOffset;
         public Dictionary<string, string> Texts = new Dictionary<string, string>();
         public List<byte[]>[] Logs = { new List<byte[]>(), new List<byte[]>(), new List<byte[]>(), new List<byte[]>() };
-        // Encont archives: "kind|yy-mm-dd|hh" -> "group.param" -> value (kind 0 hourly, 1 daily, 3 integrators)
+        // Encont archives: "kind|yy-mm-dd|hh" -> "group.param" -> value (kind 0 hourly, 1 daily, 2 monthly, 3 integrators)
         public Dictionary<string, Dictionary<string, string>> Archive = new Dictionary<string, Dictionary<string, string>>();
 
         public Dictionary<string, string> Block(string name)
@@ -583,10 +583,12 @@ namespace DeviceStandIn
                             break;
                         case "day":
                         case "hour":
+                        case "month":
                         case "total":
-                            int kind = w[0] == "hour" ? 0 : w[0] == "day" ? 1 : 3;
+                            int kind = Array.IndexOf(new[] { "hour", "day", "month", "total" }, w[0]);
                             int first = w[0] == "hour" ? 3 : 2;
-                            DateTime date = DateTime.ParseExact(w[1], "yyyy-MM-dd", Inv);
+                            // A month is kept as its first day.
+                            DateTime date = DateTime.ParseExact(w[0] == "month" ? w[1] + "-01" : w[1], "yyyy-MM-dd", Inv);
                             string key = string.Format("{0}|{1:00}-{2:00}-{3:00}|{4:00}", kind, date.Year - 2000, date.Month, date.Day, kind == 0 ? int.Parse(w[2], Inv) : 0);
                             Dictionary<string, string> rec = new Dictionary<string, string>();
                             string[] cols = columns[w[0]];

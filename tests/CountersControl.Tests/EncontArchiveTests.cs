@@ -9,7 +9,7 @@ namespace CountersControl.Tests
 {
     /// <summary>
     /// The Encont archive window (FormArhivOfEncont) for the Encont device at address 2 on the stand-in line:
-    /// daily archive 2025-01-01..2025-02-10, hourly archive 2025-01-15.
+    /// daily archive 2025-01-01..2025-02-10, monthly archive 2025-01 and 2025-02, hourly archive 2025-01-15.
     /// </summary>
     public class EncontArchiveTests
     {
@@ -163,6 +163,36 @@ namespace CountersControl.Tests
         }
 
         [Fact]
+        public void AYearOfMonthlyArchiveIsDownloadedOneRowPerMonthWithData()
+        {
+            using (SerialLine line = new SerialLine())
+            {
+                Form1 main;
+                FormArhivOfEncont form = OpenArchive(line, out main);
+                ShowMonth(form, 2025, 1);
+                Click(form, "button14");
+                DataGridView months = Grid(form, "dataGridView1");
+                Assert.Equal(2, months.Rows.Count);
+                // День Мес Год m1 m2 m3 m4 W1 W2 B1 B2 T1 T2 T3 T4 P1 P2 P3 P4 Q1 Q2
+                string[] january = { "1", "1", "25", (3735.58).ToString(), (3685.98).ToString(), "0", "0", (104.218).ToString(),
+                    (104.218).ToString(), (742.5).ToString(), (1.5).ToString(), (77.49).ToString(), (49.59).ToString(), "0", "0",
+                    (6.2).ToString(), (4.1).ToString(), "0", "0", (104.218).ToString(), (164.391).ToString() };
+                for (int c = 0; c < january.Length; c++) Assert.Equal(january[c], Cell(months, 0, c));
+                Assert.Equal("2", Cell(months, 1, 1));
+                Assert.Equal((238.5).ToString(), Cell(months, 1, 9));
+                Assert.True(Ui.Field<Button>(form, "button14").Enabled);
+                Assert.False(Ui.Field<ProgressBar>(form, "progressBar5").Visible);
+
+                // A year with no data on the device gives an empty grid.
+                ShowMonth(form, 2024, 1);
+                Click(form, "button14");
+                Assert.Equal(0, months.Rows.Count);
+                form.Close();
+                main.Close();
+            }
+        }
+
+        [Fact]
         public void TheHourlyArchiveOfADayIsDownloaded()
         {
             using (SerialLine line = new SerialLine())
@@ -179,7 +209,9 @@ namespace CountersControl.Tests
                 Assert.Equal((82.9).ToString(), Cell(hours, 0, 5));
                 Assert.Equal((0.152).ToString(), Cell(hours, 0, 15));
                 Assert.Equal((0.234).ToString(), Cell(hours, 0, 16));
-                Assert.Equal("1", Cell(hours, 0, 18));
+                // B1 is the work time (12.5), B2 the fault time (12.7), as in the daily grid.
+                Assert.Equal("1", Cell(hours, 0, 17));
+                Assert.Equal("0", Cell(hours, 0, 18));
                 Assert.Equal("Нет", Cell(hours, 0, 20));
                 Assert.Equal("23:00", Cell(hours, 23, 0));
                 Assert.Equal((5.393).ToString(), Cell(hours, 23, 1));
@@ -300,18 +332,20 @@ namespace CountersControl.Tests
                 Assert.Equal(1, Grid(form, "dataGridView5").Rows.Count);
 
                 Ui.Field<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(2025, 1, 15);
-                Dialogs failed = new Dialogs().Message(DialogResult.OK).Message(DialogResult.OK).Message(DialogResult.OK);
+                Dialogs failed = new Dialogs().Message(DialogResult.OK).Message(DialogResult.OK).Message(DialogResult.OK).Message(DialogResult.OK);
                 failed.Run(() =>
                 {
                     Click(form, "button2");
                     Click(form, "button4");
+                    Click(form, "button14");
                     Click(form, "buttonDevelopReadSignature");
                 });
-                Assert.Equal(new[] { "Ошибка открытия порта", "Ошибка открытия порта", "Ошибка открытия порта" }, failed.Messages);
+                Assert.Equal(new[] { "Ошибка открытия порта", "Ошибка открытия порта", "Ошибка открытия порта", "Ошибка открытия порта" }, failed.Messages);
                 Assert.True(Ui.Field<Button>(form, "button2").Enabled);
                 Assert.False(Ui.Field<ProgressBar>(form, "progressBar1").Visible);
                 Assert.True(Ui.Field<Button>(form, "button4").Enabled);
                 Assert.False(Ui.Field<ProgressBar>(form, "progressBar3").Visible);
+                Assert.True(Ui.Field<Button>(form, "button14").Enabled);
                 Assert.Equal(0, Grid(form, "dataGridView2").Rows.Count);
 
                 form.Close();
