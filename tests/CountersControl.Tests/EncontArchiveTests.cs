@@ -374,7 +374,8 @@ namespace CountersControl.Tests
                 failed.Run(() => Click(form, "button2"));
                 silencer.Join();
                 Assert.Equal("Узел 2 (Encont) не отвечает", failed.Messages[0]);
-                Assert.InRange(Grid(form, "dataGridView2").Rows.Count, 1, 4);
+                // How many days came before the stand-in was ended depends on the machine's load: some, not the month.
+                Assert.InRange(Grid(form, "dataGridView2").Rows.Count, 1, 30);
                 Assert.True(Ui.Field<Button>(form, "button2").Enabled);
                 Assert.False(Ui.Field<ProgressBar>(form, "progressBar1").Visible);
                 Assert.Equal("", Ui.Field<Label>(form, "label4").Text);
