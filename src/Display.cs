@@ -118,12 +118,14 @@ namespace CountersControl
        {
         for (int i=0; i<(sv-numberofsegment);i++)
         {
+        ((Segment)myArrayOfSegment[0]).Dispose();
         myArrayOfSegment.RemoveAt(0);
         }
        }
      }
      else
      {
+      foreach(Segment s in myArrayOfSegment) s.Dispose();
       myArrayOfSegment.Clear();
      }    
      myLocateSegments();

@@ -384,8 +384,8 @@ namespace CountersControl
             return false;
         }
         /// <summary>
-        /// Returns the id of a Uzels row that has no UzelObj on this form, or -1 when the table has
-        /// no rows. The scan covers the whole Uzels table, not only this port's rows, so the result
+        /// Returns the id of the last Uzels row that has no UzelObj on this form, or -1 when every
+        /// row has one. The scan covers the whole Uzels table, not only this port's rows, so the result
         /// depends on row order. Callers rely on it finding the row they just inserted.
         /// </summary>
         public int myFindNoDrawUzels()
@@ -403,10 +403,10 @@ namespace CountersControl
                     {
                         flag = true;
                     }
-                    if (!flag)
-                    {
-                        retid = tempid;
-                    }
+                }
+                if (!flag)
+                {
+                    retid = tempid;
                 }
             }
 
@@ -713,8 +713,8 @@ namespace CountersControl
             myGetArhivs();
           }
         /// <summary>
-        /// Opens the archive download form for the focused node's type. Any type not listed gets
-        /// the US800-4 form.
+        /// Opens the archive download form for the focused node's type; US800M_AB shares the
+        /// US800(2) form. Any type not listed gets the US800-4 form.
         /// </summary>
         public void myGetArhivs()
         {
@@ -724,7 +724,7 @@ namespace CountersControl
             {
                 fm = new FormArhivOfUzel(myDataBase, my_FocusedUzel, my_port);
             }
-            else if (r["TypeUzel"].ToString() == "US800(2)")
+            else if (r["TypeUzel"].ToString() == "US800(2)" || r["TypeUzel"].ToString() == "US800M_AB")
             {
                 fm = new FormArhivOfUzelUS800_2019(myDataBase, my_FocusedUzel, my_port);
             }
@@ -1171,12 +1171,12 @@ namespace CountersControl
                     try
                     {
                         ob.GSM_Disconnect();
-                        // The port is closed inside the try. If the hang-up throws, the close call
-                        // is not reached.
+                        // The port is closed here, or in the catch when the hang-up throws.
                         ob.mySerialPortClose();
                     }
                     catch
                     {
+                        ob.mySerialPortClose();
                         if (ob.ModemConnected) MessageBox.Show("Ошибка. Модем может остаться соединен (перезагрузите вручную)");
                     }
 
@@ -1276,6 +1276,7 @@ namespace CountersControl
                     }
                     catch
                     {
+                        ob.mySerialPortClose();
                         if (ob.ModemConnected) MessageBox.Show("Ошибка. Модем может остаться соединен (перезагрузите вручную)");
 
                     }
@@ -1458,6 +1459,7 @@ namespace CountersControl
             }
             catch
             {
+                ob.mySerialPortClose();
                 MessageBox.Show("Ошибка открытия порта");
 
             }
@@ -1483,6 +1485,7 @@ namespace CountersControl
                 }
                 catch
                 {
+                    ob.mySerialPortClose();
                     if (ob.ModemConnected) MessageBox.Show("Ошибка. Модем может остаться соединен (перезагрузите вручную)");
                 }
             }
@@ -1517,6 +1520,7 @@ namespace CountersControl
             }
             catch (Exception exc)
             {
+                ob.mySerialPortClose();
                 MessageBox.Show("Ошибка открытия порта "+exc.ToString());
 
             }
@@ -1543,6 +1547,7 @@ namespace CountersControl
                     }
                     catch
                     {
+                        ob.mySerialPortClose();
                         if (ob.ModemConnected) MessageBox.Show("Ошибка. Модем может остаться соединен (перезагрузите вручную)");
                     }
 
@@ -1579,6 +1584,7 @@ namespace CountersControl
                 }
                 catch
                 {
+                    ob.mySerialPortClose();
                     if (ob.ModemConnected) MessageBox.Show("Ошибка. Модем может остаться соединен (перезагрузите вручную)");
                 }
             }
@@ -1743,6 +1749,7 @@ namespace CountersControl
 
             fs.Flush();
             fs.Close();
+            ob.mySerialPortClose();
             my_FocusedUzel.myTestText = "";
 
         }

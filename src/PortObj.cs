@@ -67,11 +67,12 @@ namespace CountersControl
             // Copies the 150x150 source area to a 150x150 area at the top left, without scaling.
             e.Graphics.DrawImage(bmp, new Rectangle(0,0,150,150), 0,0,150,150, GraphicsUnit.Pixel, null);
             // The name sits at y 130, over the bottom of the icon area.
-            e.Graphics.DrawString(dr["NumPort"].ToString(), new Font("Times New Roman", 10, FontStyle.Bold),
-                new SolidBrush(Color.Navy), new Point(5, 130));
+            using (Font font = new Font("Times New Roman", 10, FontStyle.Bold))
+            using (SolidBrush brush = new SolidBrush(Color.Navy))
+                e.Graphics.DrawString(dr["NumPort"].ToString(), font, brush, new Point(5, 130));
             // A 3-pixel frame is drawn only while focused. It is inset by one pixel so the right
             // and bottom edges stay inside the control.
-            if (this.Focused != false) { e.Graphics.DrawRectangle(new Pen(SystemColors.ControlText, 3), 0, 0, this.Width - 1, this.Height - 1); }
+            if (this.Focused != false) { using (Pen pen = new Pen(SystemColors.ControlText, 3)) e.Graphics.DrawRectangle(pen, 0, 0, this.Width - 1, this.Height - 1); }
 
         }
 

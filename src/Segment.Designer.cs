@@ -256,6 +256,7 @@ namespace CountersControl
 			}
 			while (index <= 1);
 			e.Graphics.FillRectangle(solidBrush, width - 8, height - 9, 5, 5);
+			solidBrush.Dispose();
 		}
 
 		protected override void Dispose(bool disposing)

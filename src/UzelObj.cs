@@ -78,13 +78,15 @@ namespace CountersControl
 		}
 
 		/// <summary>
-		/// Unlike Leave, this does not check Parent, and it reads "naimuzel" from my_FindRow
-		/// without a null check, so focusing a tile whose row was removed throws.
+		/// Unlike Leave, this does not check Parent. A tile whose row was removed leaves the node
+		/// menu as it is.
 		/// </summary>
 		private void PortObj_GotFocus(object sender, EventArgs e)
 		{
 			Refresh();
-			((FormPort)Parent).myUzelMenuEnabled(true, my_FindRow()["naimuzel"].ToString(), my_idrow, this);
+			DataRow row = my_FindRow();
+			if (row == null) return;
+			((FormPort)Parent).myUzelMenuEnabled(true, row["naimuzel"].ToString(), my_idrow, this);
 		}
 
 		private void PortObj_LostFocus(object sender, EventArgs e)
@@ -163,16 +165,21 @@ namespace CountersControl
 				// The picture is always drawn at 150 by 170, the tile's designed size, whatever
 				// the control's current size.
 				e.Graphics.DrawImage(image, new System.Drawing.Rectangle(0, 0, 150, 170), 0, 0, 150, 170, System.Drawing.GraphicsUnit.Pixel, null);
-				e.Graphics.DrawString("Адрес: " + dataRow["Addres"].ToString(), new System.Drawing.Font("Times New Roman", 12f, System.Drawing.FontStyle.Bold), new System.Drawing.SolidBrush(pen0), new System.Drawing.Point(addressX, addressY));
+				using (System.Drawing.Font font = new System.Drawing.Font("Times New Roman", 12f, System.Drawing.FontStyle.Bold))
+				using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(pen0))
+					e.Graphics.DrawString("Адрес: " + dataRow["Addres"].ToString(), font, brush, new System.Drawing.Point(addressX, addressY));
 				if (myRashod.Length > 0)
 				{
-					e.Graphics.DrawString(myRashod.ToString(), new System.Drawing.Font("Times New Roman", 11f, System.Drawing.FontStyle.Bold), new System.Drawing.SolidBrush(tx2), new System.Drawing.Point(rashodX, 18));
+					using (System.Drawing.Font font = new System.Drawing.Font("Times New Roman", 11f, System.Drawing.FontStyle.Bold))
+					using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(tx2))
+						e.Graphics.DrawString(myRashod.ToString(), font, brush, new System.Drawing.Point(rashodX, 18));
 				}
 				// A 3-pixel frame marks the focused tile; the focus handlers call Refresh so the
 				// frame appears and disappears at once.
 				if (Focused)
 				{
-					e.Graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.SystemColors.ControlText, 3f), 0, 0, Width - 1, Height - 1);
+					using (System.Drawing.Pen pen = new System.Drawing.Pen(System.Drawing.SystemColors.ControlText, 3f))
+						e.Graphics.DrawRectangle(pen, 0, 0, Width - 1, Height - 1);
 				}
 			}
 		}

@@ -19,6 +19,12 @@ namespace CountersControl.Tests
             }
             Assert.Equal(new[] { -1, -1, -1, -1, -1, -2, 1, 2, 5 }, digits);
             Assert.Equal(new[] { false, false, false, false, false, false, false, true, false }, points);
+
+            // Segments taken away leave the control with the rest (Display.cs:121).
+            display.my_numberofsegment = 5;
+            Assert.Equal(5, display.Controls.Count);
+            display.my_numberofsegment = 0;
+            Assert.Empty(display.Controls);
         }
     }
 }

@@ -77,6 +77,8 @@ namespace CountersControl.Tests
                 Assert.Equal("Узел " + Types[i], Ui.Tree(main).Nodes[0].Nodes[i].Text);
                 Assert.Equal(Types[i] == "Encont" ? 2 : 0, Reports(tile.my_iduzelrow));
             }
+            // Every row has its tile now, though the menu strip precedes the tiles in Controls.
+            Assert.Equal(-1, port.myFindNoDrawUzels());
             DataTable stored = StoredUzels();
             Assert.Equal(7, stored.Rows.Count);
             Assert.Equal("УПР 4 dy=", stored.Rows[1]["sensor4"]);

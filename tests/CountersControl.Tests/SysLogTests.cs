@@ -116,6 +116,7 @@ namespace CountersControl.Tests
                 new Dialogs().File(file).Run(() =>
                     Ui.Invoke(port, "собратьФайлДляТехподдержкиToolStripMenuItem_Click", null, EventArgs.Empty));
                 Assert.Equal("", uzel.myTestText);
+                Assert.Null(Ui.Field<System.IO.Ports.SerialPort>(Ui.Field<Obmen>(port, "ob"), "port"));
                 main.Close();
             }
 
