@@ -346,8 +346,7 @@ namespace CountersControl
                 // One bit per path, set when that path's error code is nonzero. Bit 0 is path 1
                 // and bit 3 is path 4.
                 checkOutByte = 0;
-                // SetRayState maps ray 0 to the first label and any other ray to the second, so
-                // rays 1 to 3 here all colour the same label.
+                // SetRayState colours each path's own label.
                 curErrorCode = BitConverter.ToUInt16(RxData, 48); SetRayState(0, 0, curErrorCode); if (curErrorCode != 0) { checkOutByte |= 0x01; }
                 curErrorCode = BitConverter.ToUInt16(RxData, 50); SetRayState(0, 1, curErrorCode); if (curErrorCode != 0) { checkOutByte |= 0x02; }
                 curErrorCode = BitConverter.ToUInt16(RxData, 52); SetRayState(0, 2, curErrorCode); if (curErrorCode != 0) { checkOutByte |= 0x04; }
@@ -752,7 +751,9 @@ namespace CountersControl
             if (Channel == 0)
             {
                 if (Ray == 0) { this.labelChannel1_Ray1.BackColor = curColor; }
-                else { this.labelChannel1_Ray2.BackColor = curColor; }
+                else if (Ray == 1) { this.labelChannel1_Ray2.BackColor = curColor; }
+                else if (Ray == 2) { this.labelChannel1_Ray3.BackColor = curColor; }
+                else { this.labelChannel1_Ray4.BackColor = curColor; }
             }
             else
             {

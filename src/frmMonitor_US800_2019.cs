@@ -189,10 +189,11 @@ namespace CountersControl
 			// Чтение конфигурации канала 1 и отображение на экране
 			if (!obUS800.ACECP_ReadChannelConfig(0, ref arrData, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800_2019))
 			{
-				// If a channel read fails, the port is closed and the handler returns. The form
-				// stays open, but the timer is not started, so no live data follows.
+				// If a channel read fails, the port is closed and the form closes, as on the other
+				// failures here.
 				MessageBox.Show("Ошибка чтения параметров канала 1", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				obUS800.mySerialPortClose();
+				Close();
 				return;
 			}
 			FillParameters(0, arrData);
@@ -203,6 +204,7 @@ namespace CountersControl
 			{
 				MessageBox.Show("Ошибка чтения параметров канала 2", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				obUS800.mySerialPortClose();
+				Close();
 				return;
 			}
 			FillParameters(1, arrData);
@@ -221,7 +223,7 @@ namespace CountersControl
 				return;
 			}
 			// Убрать  ПЭП КАСКАД при старой версии прошивки
-			if ((BuildMajorID < 2) && (BuildMinorID < 24))
+			if ((BuildMajorID < 2) || ((BuildMajorID == 2) && (BuildMinorID < 24)))
 			{
 				comboBoxSensorType.Items.Remove("ПЭП К 3-4");
 			}
@@ -521,12 +523,11 @@ namespace CountersControl
 				{
 					arrParams[0] = Convert.ToByte(textBoxAddr1.Text);             // Адрес
 					if ((arrParams[0] == 0) || (arrParams[0] > 240)) return (false);
+					// With no selection, SelectedIndex is -1 and Convert.ToByte throws, so this
+					// returns false too.
+					arrParams[1] = Convert.ToByte(comboBoxBaudrate1.SelectedIndex);	// Скорость
 				}
 				catch { return (false); }
-
-				// With no selection, SelectedIndex is -1 and Convert.ToByte throws outside the try
-				// block.
-				arrParams[1] = Convert.ToByte(comboBoxBaudrate1.SelectedIndex);	// Скорость
 			}
 			else
 			{
@@ -534,10 +535,9 @@ namespace CountersControl
 				{				
 					arrParams[0] = Convert.ToByte(textBoxAddr2.Text);             // Адрес
 					if ((arrParams[0] == 0) || (arrParams[0] > 240)) return (false);
+					arrParams[1] = Convert.ToByte(comboBoxBaudrate2.SelectedIndex);	// Скорость
 				}
 				catch { return (false); }
-
-				arrParams[1] = Convert.ToByte(comboBoxBaudrate2.SelectedIndex);   // Скорость
 			}
 			return (true);
 		}

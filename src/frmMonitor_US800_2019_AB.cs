@@ -122,6 +122,7 @@ namespace CountersControl
 			{
 				MessageBox.Show("Ошибка чтения параметров канала 1", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				obUS800.mySerialPortClose();
+				Close();
 				return;
 			}
 			// This first fill also sets RaysAmount, which the polling loop needs before it can
@@ -143,6 +144,7 @@ namespace CountersControl
 				{
 					MessageBox.Show("Ошибка чтения параметров RS485", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					obUS800.mySerialPortClose();
+					Close();
 					return;
 				}
 			}				
@@ -331,8 +333,8 @@ namespace CountersControl
 		private void FillPortConfig(byte[] arrParams)
 		{
 			textBoxAddr.Text = arrParams[6].ToString();
-			// A code at or past the last list index leaves the text unchanged here.
-			if (arrParams[7] < BaudratesList.Count - 1)
+			// A code past the end of the list leaves the text unchanged here.
+			if (arrParams[7] < BaudratesList.Count)
 				textBoxBaudrate.Text = BaudratesList.ElementAt(arrParams[7]);
 
 			// This switch reads 4 bytes starting at 7, so a case matches only when bytes 8..10 are
@@ -358,8 +360,8 @@ namespace CountersControl
 
 		/// <summary>
 		/// Fills the port write buffer. Byte 0 is the bus address, accepted only in 1..240. Byte 1
-		/// is the baud code. It returns false on a non-numeric or out-of-range address, and nothing
-		/// is sent.
+		/// is the baud code. It returns false on a non-numeric or out-of-range address or on baud
+		/// text that is not in the list, and nothing is sent.
 		/// </summary>
 		private bool GetPortConfig(ref byte[] arrParams)
 		{
@@ -369,13 +371,14 @@ namespace CountersControl
 				// Convert.ToByte throws on text above 255 or on text that is not a number. The
 				// catch turns both cases into false.
 				if ((arrParams[0] == 0) || (arrParams[0] > 240)) return false;
+				// Baud text that is not in the list gives -1, which Convert.ToByte refuses too.
+				arrParams[1] = Convert.ToByte(BaudratesList.IndexOf(textBoxBaudrate.Text));
 			}
 			catch
 			{
 				return false;
 			}			
 			
-			arrParams[1] = Convert.ToByte(BaudratesList.IndexOf(textBoxBaudrate.Text));			
 
 			return true;
 		}
@@ -543,9 +546,9 @@ namespace CountersControl
 			labelDataExchange.Refresh();
 			Refresh();
 
-			// The gain label turns red only when the read fails and byte 3 of the reply is
+			// The gain label turns red when the read fails or byte 3 of the reply (its status) is
 			// nonzero. Otherwise the gain is taken from offset 6.
-			if (!obUS800.ACECP_ReadParamNum(1006, ref ArrToSend) && (ArrToSend[3] != 0))
+			if (!obUS800.ACECP_ReadParamNum(1006, ref ArrToSend) || (ArrToSend[3] != 0))
 			{
 				labelMCPVal.BackColor = Color.Red;
 			}

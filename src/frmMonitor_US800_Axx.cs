@@ -144,6 +144,7 @@ namespace CountersControl
             {
                 MessageBox.Show("Ошибка чтения параметров канала 1", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 obUS800.mySerialPortClose();
+                Close();
                 return;
             }
 
@@ -157,6 +158,7 @@ namespace CountersControl
             {
                 MessageBox.Show("Ошибка чтения параметров канала 2", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 obUS800.mySerialPortClose();
+                Close();
                 return;
             }
 
@@ -545,8 +547,8 @@ namespace CountersControl
 
         /// <summary>
         /// Builds the two-byte port-config payload: address, then baud index. It returns false for
-        /// text that is not a byte or for an address outside 1..240, and then nothing is sent for
-        /// that port.
+        /// text that is not a byte, for no baud selected or for an address outside 1..240, and then
+        /// nothing is sent for that port.
         /// </summary>
         private bool GetPortConfig(byte PortNum, ref byte[] arrParams)
         {
@@ -555,29 +557,29 @@ namespace CountersControl
                 try
                 {
                     arrParams[0] = Convert.ToByte(textBoxAddr1.Text);
+                    // Sends the combo's index, not the baud value. For example, 9600 is index 5. With
+                    // nothing selected, SelectedIndex is -1 and Convert.ToByte throws, and this
+                    // returns false.
+                    arrParams[1] = Convert.ToByte(comboBoxBaudrate1.SelectedIndex);
                 }
                 catch
                 {
                     return false;
                 }
                 if (arrParams[0] == 0 || arrParams[0] > 240) return false;
-                // Sends the combo's index, not the baud value. For example, 9600 is index 5. With
-                // nothing selected, SelectedIndex is -1 and Convert.ToByte throws, which this
-                // method does not catch.
-                arrParams[1] = Convert.ToByte(comboBoxBaudrate1.SelectedIndex);
             }
             else
             {
                 try
                 {
                     arrParams[0] = Convert.ToByte(textBoxAddr2.Text);
+                    arrParams[1] = Convert.ToByte(comboBoxBaudrate2.SelectedIndex);
                 }
                 catch
                 {
                     return false;
                 }
                 if (arrParams[0] == 0 || arrParams[0] > 240) return false;
-                arrParams[1] = Convert.ToByte(comboBoxBaudrate2.SelectedIndex);
             }
 
             return true;

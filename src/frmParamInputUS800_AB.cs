@@ -73,9 +73,14 @@ namespace CountersControl
                         try
                         {
                             // Convert.ToByte accepts 0 to 255 and throws on anything else,
-                            // including empty text; 0 is accepted even though the message asks for
+                            // including empty text; 0 is refused below, as the message asks for
                             // 1 to 255.
                             ByteValue = Convert.ToByte(textBoxParamValue.Text);
+                            if (ByteValue == 0)
+                            {
+                                MessageBox.Show("Ошибка ввода параметра (требуется значение от 1 до 255)");
+                                this.DialogResult = DialogResult.Cancel;
+                            }
                         }
                         catch
                         {
@@ -86,10 +91,10 @@ namespace CountersControl
                     case "Окно, мкс":
                         try
                         {
-                            // Values above 65535 or negative throw here and reach the catch; only
-                            // the 3000 upper limit is checked separately, so 0 passes.
+                            // Values above 65535 or negative throw here and reach the catch; the
+                            // range 1 to 3000 is checked separately.
                             UInt16Value = Convert.ToUInt16(textBoxParamValue.Text);
-                            if(UInt16Value > 3000)
+                            if((UInt16Value == 0) || (UInt16Value > 3000))
                             {
                                 MessageBox.Show("Ошибка ввода параметра (требуется значение от 1 до 3000)");
                                 this.DialogResult = DialogResult.Cancel;
@@ -149,6 +154,11 @@ namespace CountersControl
                         try
                         {
                             ByteValue = Convert.ToByte(textBoxParamValue.Text);
+                            if (ByteValue == 0)
+                            {
+                                MessageBox.Show("Ошибка ввода параметра (требуется значение от 1 до 255)");
+                                this.DialogResult = DialogResult.Cancel;
+                            }
                         }
                         catch
                         {
@@ -160,7 +170,7 @@ namespace CountersControl
                         try
                         {
                             UInt16Value = Convert.ToUInt16(textBoxParamValue.Text);
-                            if (UInt16Value > 3000)
+                            if ((UInt16Value == 0) || (UInt16Value > 3000))
                             {
                                 MessageBox.Show("Ошибка ввода параметра (требуется значение от 1 до 3000)");
                                 this.DialogResult = DialogResult.Cancel;

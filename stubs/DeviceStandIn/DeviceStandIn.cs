@@ -350,6 +350,7 @@ namespace DeviceStandIn
                 case 0x11:
                     return Log(d, f, r, ref status);
                 case 0x12:
+                    if (f[3] == 1) Console.WriteLine("auto-correction, rays " + BitConverter.ToUInt32(f, 4));
                     if (f[3] == 2) d.Blocks = Copy(d.Flash, d.Blocks);
                     else if (f[3] == 3) d.Flash = Copy(d.Blocks, null);
                     else if (f[3] != 1) status = 2;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -201,6 +202,14 @@ namespace CountersControl.Tests
                     Assert.Equal("1500", Text(w, "textBoxWindow"));
                     Assert.Equal("200", Text(w, "textBoxConsumptionGain"));
                     Answered(line, "06", 3);
+
+                    // A baud box with no list entry (as the port config decode leaves it for a code it does not
+                    // know): an address edit writes no port config, and the edit no longer crashes (issue 17, find 11).
+                    // The gain is shown by the first tick, which also reads the port config; the next read is ten ticks on.
+                    Shows(w, "labelMCPVal", "Коэф. усиления 12");
+                    Ui.Field<TextBox>(w, "textBoxBaudrate").Text = "";
+                    Assert.Empty(Edit(w, "textBoxAddr_MouseDoubleClick", "9"));
+                    Answered(line, "0A", 0);
                 });
                 InWindow<frmMonitor_US800_2019_AB>(port, 0, w =>
                 {
@@ -252,8 +261,11 @@ namespace CountersControl.Tests
                     Click(w, "buttonSyncDateTime");
                     Shows(w, "textBoxUSDate", DateTime.Now.ToLongDateString());
 
-                    Ui.Invoke(w, "buttonChannel1_AutoCorrRay1_Click", null, EventArgs.Empty);
-                    Answered(line, "12", 1);
+                    // One bit per ray: rays 3 and 4 of channel 1 are the rays 1 and 2 of channel 2 (issue 17, find 6).
+                    foreach (string ray in new[] { "1_AutoCorrRay1", "1_AutoCorrRay3", "1_AutoCorrRay4", "2_AutoCorrRay1" })
+                        Ui.Invoke(w, "buttonChannel" + ray + "_Click", null, EventArgs.Empty);
+                    Answered(line, "12", 4);
+                    Assert.Equal("1 4 8 4", string.Join(" ", Regex.Matches(line.Log(), "auto-correction, rays (\\d+)").Cast<Match>().Select(m => m.Groups[1].Value)));
 
                     // The flash buttons are enabled only while the settings in RAM differ from flash.
                     Edit(w, "textBoxWindow1_MouseDoubleClick", "1800");
@@ -285,7 +297,7 @@ namespace CountersControl.Tests
             }, "US800M", 6);
         }
 
-        /// <summary>FAILS NOW: frmMonitor_US800M.3.cs:252 packs channel 1's level box (textBoxVoltage1) into channel 2.</summary>
+        /// <summary>Channel 2's signal level used to be packed from channel 1's box (textBoxVoltage1).</summary>
         [Fact]
         public void US800MSignalLevelOfChannel2IsWrittenToChannel2()
         {
@@ -337,6 +349,28 @@ namespace CountersControl.Tests
                 };
                 InWindow<frmMonitor_US800_2019>(port, 0, w => check(w, "1200мкс", "4"));
                 InWindow<frmMonitor_US800_Axx>(port, 1, w => check(w, "1500мкс", "7"));
+            }, "US800(2)", 4, "US800_Axx", 7);
+        }
+
+        /// <summary>Issue 17 (find 15): "Изменить" pressed before the window's first port read leaves the baud combos
+        /// empty; an address typed then and applied crashed the click. Now that port is left as it is.</summary>
+        [Fact]
+        public void PortSettingsAppliedWithNoBaudChosenAreNotWrittenIn2019AndAxxWindows()
+        {
+            OnLine((line, port) =>
+            {
+                Action<Form, string> check = (w, address) =>
+                {
+                    Click(w, "buttonChangeOptions");
+                    Assert.Equal(-1, Ui.Field<ComboBox>(w, "comboBoxBaudrate1").SelectedIndex);
+                    Ui.Field<TextBox>(w, "textBoxAddr1").Text = "9";
+                    Click(w, "buttonApplyChanges");
+                    Assert.Equal(address, Text(w, "textBoxAddr1"));
+                    Assert.Equal("9600", Text(w, "comboBoxBaudrate1"));
+                };
+                InWindow<frmMonitor_US800_2019>(port, 0, w => check(w, "4"));
+                InWindow<frmMonitor_US800_Axx>(port, 1, w => check(w, "7"));
+                Answered(line, "0A", 0);
             }, "US800(2)", 4, "US800_Axx", 7);
         }
 
