@@ -227,6 +227,7 @@ namespace CountersControl
                     // holds the totals as of the end of that day.
                     if (!myGetIntegrators((byte)yeararh, montharh, (byte)dayarh, out M1one, out M2one, out M3one, out M4one, out Q1one, out Q2one, out B1one, out B2one, out Tcone))
                     {
+                        ob.mySerialPortClose();
                         progressBar1.Visible = false;
                         button2.Enabled = true;
                         return;

@@ -456,6 +456,7 @@ namespace CountersControl
 
       f.Flush();
       f.Close();
+      ob.mySerialPortClose();
 
       progressBarLoad.Visible = false;
       progressBarLoad.Value = 0;

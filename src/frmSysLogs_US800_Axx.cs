@@ -421,17 +421,19 @@ namespace CountersControl
                 try
                 {
                     // Items are written with Write rather than WriteLine. Line breaks in the file
-                    // come only from the "\n" at the end of each item. Any error while writing is
-                    // swallowed without a message.
-                    StreamWriter documents = new StreamWriter(SFD.FileName);
-                    for (int i = 0; i < listBoxSysLog.Items.Count; i++)
+                    // come only from the "\n" at the end of each item. An error while writing
+                    // closes the file and is shown to the user.
+                    using (StreamWriter documents = new StreamWriter(SFD.FileName))
                     {
-                        documents.Write(listBoxSysLog.Items[i].ToString());
+                        for (int i = 0; i < listBoxSysLog.Items.Count; i++)
+                        {
+                            documents.Write(listBoxSysLog.Items[i].ToString());
+                        }
                     }
-                    documents.Close();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Ошибка записи в файл: " + ex.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -447,7 +449,8 @@ namespace CountersControl
             {
                 try
                 {
-                    // ReadAllLines strips the line terminators, so imported items carry no "\n".
+                    // ReadAllLines strips the line terminators, so each imported item gets its "\n"
+                    // back, as the items read from the device have it.
                     // The list is cleared only after the whole file has been read, so a failed
                     // read leaves the current list intact.
                     string[] lines = File.ReadAllLines(OFD.FileName);
@@ -455,10 +458,11 @@ namespace CountersControl
                     listBoxSysLog.Items.Clear();
 
                     foreach (string line in lines)
-                        listBoxSysLog.Items.Add(line);
+                        listBoxSysLog.Items.Add(line + "\n");
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Ошибка чтения файла: " + ex.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }

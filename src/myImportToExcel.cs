@@ -175,6 +175,9 @@ namespace CountersControl
             // the titles.
             for (int i = 10; i < datagrid.Rows.Count + 10; i++)
             {
+                // The blank row for adding a new one (counted in Rows.Count when the grid allows
+                // adding rows) holds no data and is not exported.
+                if (datagrid.Rows[i - 10].IsNewRow) continue;
                 foreach (myExcelCell Cell in arrCells)
                 {
                     range = worksheet.get_Range(Cell.namecell + i, Cell.namecell + i);
@@ -382,6 +385,8 @@ namespace CountersControl
             // placement matches the first method: grid row 0 lands on sheet row 10.
             for (int i = 11; i < datagrid.Rows.Count + 11; i++)
             {
+                // As above, the blank new row is not exported.
+                if (datagrid.Rows[i - 11].IsNewRow) continue;
                 // j indexes arrLastValue by position in arrCells, not by bfm column, so
                 // arrLastValue needs at least arrCells.Length entries.
                 j = 0;
@@ -412,9 +417,7 @@ namespace CountersControl
                             // 12.50" and 112.5 becomes the base for the next row. The caller's
                             // array is modified in place.
                             diff = double.Parse(CellValue) - arrLastValue[j];
-                            // The stored base is parsed as float, so readings with more than about
-                            // seven significant digits are rounded before they are stored.
-                            arrLastValue[j]=float.Parse(CellValue);
+                            arrLastValue[j]=double.Parse(CellValue);
                             }
                             
                                 

@@ -386,6 +386,30 @@ namespace CountersControl.Tests
         }
 
         [Fact]
+        public void AnIntegratorReadThatFailsStopsTheDownloadAndReleasesThePort()
+        {
+            using (SerialLine line = new SerialLine())
+            {
+                Form1 main;
+                FormArhivOfEncont form = OpenArchive(line, out main);
+                ShowMonth(form, 2025, 1);
+                // The device goes silent once the first day's own cells are shown, just before its integrators are read.
+                int pid = int.Parse(File.ReadAllText(Path.Combine(line.Folder, "standin.pid")).Trim());
+                DataGridView days = Grid(form, "dataGridView2");
+                days.CellValueChanged += (s, e) => { if (e.ColumnIndex == 20) Process.GetProcessById(pid).Kill(); };
+                Dialogs failed = new Dialogs().Message(DialogResult.OK);
+                failed.Run(() => Click(form, "button2"));
+                Assert.Equal("Узел 2 (Encont) не отвечает", failed.Messages[0]);
+                Assert.Equal(1, days.Rows.Count);
+                Assert.Null(days.Rows[0].Cells[24].Value);
+                Assert.True(Ui.Field<Button>(form, "button2").Enabled);
+                Assert.False(SerialLine.Holds(Ui.Field<Obmen>(form, "ob")));
+                form.Close();
+                main.Close();
+            }
+        }
+
+        [Fact]
         public void AMonthWithNothingStoredOrOnTheDeviceGivesNoReportNoChartAndNoRows()
         {
             using (SerialLine line = new SerialLine())

@@ -66,5 +66,33 @@ namespace CountersControl.Tests
             Assert.Equal(" " + 1.25f.ToString("0.00"), cell("C11"));
             Assert.Equal("", cell("B10"));
         }
+
+        [Fact]
+        public void AGridThatAllowsAddingRowsIsExportedWithoutItsBlankNewRow()
+        {
+            DataTable uzels = new DataTable();
+            foreach (string c in new[] { "NaimUzel", "abonnum", "where", "nameotv", "about", "sernum" }) uzels.Columns.Add(c);
+            DataRow uzel = uzels.Rows.Add("Котельная №3", "1207", "ул. Лесная, 4", "Петров", "555-12", "880011");
+            DataGridView grid = new DataGridView();
+            grid.Columns.Add("Column1", "День");
+            grid.Columns.Add("Column4", "m1");
+            grid.Rows.Add("01", "100");
+            grid.Rows.Add("02", 112.5.ToString());
+            myExcelCell[] cells = { new myExcelCell("Column1", "День", "A", 6, false), new myExcelCell("Column4", "m1", "B", 12, true) };
+
+            string folder = NewExcelFolder();
+            myImportToExcel.myImportToExcelFromGridView(grid, Microsoft.Office.Interop.Excel.XlPageOrientation.xlLandscape, cells, "Архив", null, uzel);
+            Func<string, string> cell = ReadSheet(folder);
+            Assert.Equal(" 02", cell("A11"));
+            Assert.True(string.IsNullOrEmpty(cell("A12")));
+
+            // The variant with differences from the previous row (and from the given last values before the first).
+            folder = NewExcelFolder();
+            myImportToExcel.myImportToExcelFromGridView1(grid, Microsoft.Office.Interop.Excel.XlPageOrientation.xlLandscape, cells, "Архив", null, uzel, new double[] { 0, 90 }, "Encont");
+            cell = ReadSheet(folder);
+            Assert.Equal(" " + 10.0.ToString("0.00"), cell("B10"));
+            Assert.Equal(" " + 12.5.ToString("0.00"), cell("B11"));
+            Assert.True(string.IsNullOrEmpty(cell("A12")));
+        }
     }
 }

@@ -42,6 +42,12 @@ namespace CountersControl.Tests
             }
         }
 
+        /// <summary>Whether the exchange object still holds its serial port open after a job.</summary>
+        public static bool Holds(Obmen ob)
+        {
+            return Ui.Field<System.IO.Ports.SerialPort>(ob, "port") != null;
+        }
+
         /// <summary>What the stand-in logged, one line per request.</summary>
         public string Log()
         {

@@ -22,6 +22,7 @@ namespace CountersControl.Tests
         private static List<List<string>> ReadChapters<T>(FormPort port, Action<T> more) where T : Form
         {
             List<List<string>> chapters = new List<List<string>>();
+            Exception failed = null;
             new Dialogs().On<T>(f =>
             {
                 foreach (string button in LogButtons)
@@ -30,9 +31,12 @@ namespace CountersControl.Tests
                     chapters.Add(Items(f));
                     Assert.True(Ui.Field<Button>(f, button).Enabled);
                 }
-                if (more != null) more(f);
+                // A failure in the window is reported once the window is closed, not left open in it.
+                try { if (more != null) more(f); }
+                catch (Exception e) { failed = e; }
                 f.Close();
             }).Run(() => Ui.Invoke(port, "системныйЖурналToolStripMenuItem_Click", null, EventArgs.Empty));
+            if (failed != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failed).Throw();
             return chapters;
         }
 
@@ -71,12 +75,15 @@ namespace CountersControl.Tests
         public void TheUS800AxxLogWindowShowsTheChaptersAndExportsAndImportsText()
         {
             string file = Path.Combine(Path.GetTempPath(), "cc-log-" + Guid.NewGuid().ToString("N") + ".txt");
+            // The second file takes the imported list; the third is in a folder where no file can be made.
+            string again = file.Replace(".txt", "-again.txt"), refused = "/sys/" + Path.GetFileName(file);
             using (SerialLine line = new SerialLine())
             {
                 Form1 main;
                 FormPort port = LinkTests.OpenPortWithNodes(line, "USB->RS-485", out main, "US800_Axx", 7);
                 LinkTests.Focus(port, 0);
                 List<string> shown = null, imported = null;
+                Dialogs notWritten = new Dialogs().File(refused).Message(DialogResult.OK);
                 List<List<string>> c = ReadChapters<frmSysLogs_US800_Axx>(port, f =>
                 {
                     shown = Items(f);
@@ -84,6 +91,8 @@ namespace CountersControl.Tests
                     Ui.Field<ListBox>(f, "listBoxSysLog").Items.Clear();
                     new Dialogs().File(file).Run(() => Ui.Field<Button>(f, "buttonImport").PerformClick());
                     imported = Items(f);
+                    new Dialogs().File(again).Run(() => Ui.Field<Button>(f, "buttonExport").PerformClick());
+                    notWritten.Run(() => Ui.Field<Button>(f, "buttonExport").PerformClick());
                 });
 
                 Assert.Equal(new[] { 500, 200, 200, 250 }, c.ConvertAll(x => x.Count));
@@ -95,19 +104,25 @@ namespace CountersControl.Tests
                 Assert.Equal(new[] { " ---;\n", " ---;\n", " ---;\n", " ---;\n" }, new[] { c[0][2], c[1][1], c[2][1], c[3][2] });
                 Assert.Equal(new[] { 1, 0, 0, 0 }, c.ConvertAll(Flagged));
 
-                // Export writes the shown work-mode list to the file, import reads it back one record per line.
+                // Export writes the shown work-mode list to the file, import reads it back one record per line,
+                // and the imported list exports to the same file again.
                 // Fails while the work-mode line has no "\n" (frmSysLogs_US800_Axx.cs:386): export runs records together.
-                Assert.StartsWith("Режим: <Сервис>  Время 11.02.2025 12:02:00;", File.ReadAllText(file));
-                Assert.Equal(shown.ConvertAll(s => s.TrimEnd('\n')), imported);
+                Assert.StartsWith("Режим: <Сервис>  Время 11.02.2025 12:02:00;\n", File.ReadAllText(file));
+                Assert.Equal(shown, imported);
+                Assert.Equal(File.ReadAllText(file), File.ReadAllText(again));
+                // A file that cannot be written is told to the user.
+                Assert.StartsWith("Ошибка записи в файл", notWritten.Messages[0]);
                 main.Close();
             }
             File.Delete(file);
+            File.Delete(again);
         }
 
         [Fact]
         public void TheSupportFileHoldsTheFourMarkedLogSections()
         {
             string file = Path.Combine(Path.GetTempPath(), "cc-support-" + Guid.NewGuid().ToString("N"));
+            bool logWindowHolds = true;
             using (SerialLine line = new SerialLine())
             {
                 Form1 main;
@@ -116,12 +131,23 @@ namespace CountersControl.Tests
                 new Dialogs().File(file).Run(() =>
                     Ui.Invoke(port, "собратьФайлДляТехподдержкиToolStripMenuItem_Click", null, EventArgs.Empty));
                 Assert.Equal("", uzel.myTestText);
-                Assert.Null(Ui.Field<System.IO.Ports.SerialPort>(Ui.Field<Obmen>(port, "ob"), "port"));
+                Assert.False(SerialLine.Holds(Ui.Field<Obmen>(port, "ob")));
+
+                // The log window's own dump writes the same file and releases the port as well.
+                new Dialogs().On<frmSysLogs_US800M>(f =>
+                {
+                    Ui.Invoke(f, "MakeFile_US800M_Diagn", file + "-window");
+                    logWindowHolds = SerialLine.Holds(Ui.Field<Obmen>(f, "ob"));
+                    f.Close();
+                }).Run(() => Ui.Invoke(port, "системныйЖурналToolStripMenuItem_Click", null, EventArgs.Empty));
                 main.Close();
             }
 
             byte[] b = File.ReadAllBytes(file);
+            Assert.Equal(b, File.ReadAllBytes(file + "-window"));
+            Assert.False(logWindowHolds);
             File.Delete(file);
+            File.Delete(file + "-window");
             byte[] marker = BitConverter.GetBytes(8756779510150519988);
             // Section start (marker), marker length, record size in the file, record size on the device (data + CRC),
             // records written, records the device holds, the one with a bad CRC.
