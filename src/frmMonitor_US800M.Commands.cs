@@ -24,27 +24,27 @@ namespace CountersControl
         {
             // The argument selects the rays for automatic correction, one bit per ray of the device
             // (1, 2, 4, 8); rays 3 and 4 are the rays of the second channel.
-            obUS800.ACECP_ExecCmd(Obmen.ACECP_ExecCmd_Values.ACECP_ECCMD_EXECUTE_AUTO_COR, ((uint)1));
+            obUS800.ACECP_ExecCmd(Obmen.ACECP_ExecCmd_Values.ACECP_ECCMD_EXECUTE_AUTO_COR, 1);
         }
         private void buttonChannel1_AutoCorrRay2_Click(object sender, EventArgs e)
         {
-            obUS800.ACECP_ExecCmd(Obmen.ACECP_ExecCmd_Values.ACECP_ECCMD_EXECUTE_AUTO_COR, ((uint)2));
+            obUS800.ACECP_ExecCmd(Obmen.ACECP_ExecCmd_Values.ACECP_ECCMD_EXECUTE_AUTO_COR, 2);
         }
         private void buttonChannel1_AutoCorrRay3_Click(object sender, EventArgs e)
         {
-            obUS800.ACECP_ExecCmd(Obmen.ACECP_ExecCmd_Values.ACECP_ECCMD_EXECUTE_AUTO_COR, ((uint)4));
+            obUS800.ACECP_ExecCmd(Obmen.ACECP_ExecCmd_Values.ACECP_ECCMD_EXECUTE_AUTO_COR, 4);
         }
         private void buttonChannel1_AutoCorrRay4_Click(object sender, EventArgs e)
         {
-            obUS800.ACECP_ExecCmd(Obmen.ACECP_ExecCmd_Values.ACECP_ECCMD_EXECUTE_AUTO_COR, ((uint)8));
+            obUS800.ACECP_ExecCmd(Obmen.ACECP_ExecCmd_Values.ACECP_ECCMD_EXECUTE_AUTO_COR, 8);
         }
         private void buttonChannel2_AutoCorrRay1_Click(object sender, EventArgs e)
         {
-            obUS800.ACECP_ExecCmd(Obmen.ACECP_ExecCmd_Values.ACECP_ECCMD_EXECUTE_AUTO_COR, ((uint)4));
+            obUS800.ACECP_ExecCmd(Obmen.ACECP_ExecCmd_Values.ACECP_ECCMD_EXECUTE_AUTO_COR, 4);
         }
         private void buttonChannel2_AutoCorrRay2_Click(object sender, EventArgs e)
         {
-            obUS800.ACECP_ExecCmd(Obmen.ACECP_ExecCmd_Values.ACECP_ECCMD_EXECUTE_AUTO_COR, ((uint)8));
+            obUS800.ACECP_ExecCmd(Obmen.ACECP_ExecCmd_Values.ACECP_ECCMD_EXECUTE_AUTO_COR, 8);
         }
         private void textBoxDigitalIndicator_MouseDoubleClick(object sender, MouseEventArgs e)
         {

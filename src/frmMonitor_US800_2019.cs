@@ -394,7 +394,7 @@ namespace CountersControl
 				// Strength
 				ptr += 2;
 				// Статус
-				WT = (UInt32)BitConverter.ToUInt32(arrData, ptr);
+				WT = BitConverter.ToUInt32(arrData, ptr);
 				if (WT == 0) WT++;     // Если наработка равна 0, то сейчас 1  - околонулевые
 				textBoxWorkTime1.Text = WT.ToString();															// Наработка
 				ptr += 4;
@@ -411,7 +411,7 @@ namespace CountersControl
 				// Strength
 				ptr += 2;
 				// Статус
-				WT = (UInt32)BitConverter.ToUInt32(arrParams, ptr);
+				WT = BitConverter.ToUInt32(arrParams, ptr);
 				textBoxWorkTime2.Text = WT.ToString();															// Наработка
 				ptr += 4;
 			}
@@ -638,7 +638,7 @@ namespace CountersControl
 			if (!obUS800.ACECP_ReadChannelMeasures(0, ref arrData, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800_2019))
 			{
 				ObmenWait(20);
-				if (!obUS800.ACECP_ReadChannelMeasures((byte)0, ref arrData, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800_2019))
+				if (!obUS800.ACECP_ReadChannelMeasures(0, ref arrData, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800_2019))
 				{
 					ReadResult = false;
 				}
@@ -657,7 +657,7 @@ namespace CountersControl
 				// 123.45.
 				textBoxWorkTime1.Text = (BitConverter.ToUInt32(arrData, 24) * 0.01).ToString();				// Наработка
 
-				DevStatus = (UInt16)BitConverter.ToUInt16(arrData, 22);								// Статус прибора
+				DevStatus = BitConverter.ToUInt16(arrData, 22);								// Статус прибора
 			}
 
 			if (DevStatus == 0x0000)
@@ -674,7 +674,7 @@ namespace CountersControl
 			if (!obUS800.ACECP_ReadChannelMeasures(1, ref arrData, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800_2019))
 			{
 				ObmenWait(20);
-				if (!obUS800.ACECP_ReadChannelMeasures((byte)1, ref arrData, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800_2019))
+				if (!obUS800.ACECP_ReadChannelMeasures(1, ref arrData, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800_2019))
 				{
 					ReadResult = false;
 				}
@@ -687,7 +687,7 @@ namespace CountersControl
 				textBoxVolume2.Text = DblToStr_Conv("{0:000000000000.0}", BitConverter.ToDouble(arrData, 10));	// Объем, м3  
 				textBoxWorkTime2.Text = (BitConverter.ToUInt32(arrData, 24) * 0.01).ToString();				// Наработка
 
-				DevStatus = (UInt16)BitConverter.ToUInt16(arrData, 22);								// Статус прибора
+				DevStatus = BitConverter.ToUInt16(arrData, 22);								// Статус прибора
 			}
 
 			if (DevStatus == 0x0000)

@@ -672,10 +672,10 @@ namespace CountersControl
 			if(RaysAmount == 2)
 			{
 				ReadState = true;
-				if (!obUS800.ACECP_ReadChannelTimers((byte)1, ref ArrToSend, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800M_ANALOG_BOARD))
+				if (!obUS800.ACECP_ReadChannelTimers(1, ref ArrToSend, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800M_ANALOG_BOARD))
 				{
 					Thread.Sleep(20);
-					if (!obUS800.ACECP_ReadChannelTimers((byte)1, ref ArrToSend, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800M_ANALOG_BOARD))
+					if (!obUS800.ACECP_ReadChannelTimers(1, ref ArrToSend, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800M_ANALOG_BOARD))
 					{
 						ReadState = false;
 					}

@@ -680,10 +680,10 @@ namespace CountersControl
 
             // Each measure or timer read gets one retry after 20 ms. Only when both attempts fail
             // is the value marked stale, with red backgrounds and no text update.
-            if (!obUS800.ACECP_ReadChannelMeasures((byte)0x00, ref _data_, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800_AXX))
+            if (!obUS800.ACECP_ReadChannelMeasures(0, ref _data_, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800_AXX))
             {
                 Thread.Sleep(20);
-                if (!obUS800.ACECP_ReadChannelMeasures((byte)0x00, ref _data_, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800_AXX))
+                if (!obUS800.ACECP_ReadChannelMeasures(0, ref _data_, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800_AXX))
                 {                    
                     st = false;
                 }
@@ -727,10 +727,10 @@ namespace CountersControl
             st = true;
             Thread.Sleep(20);
 
-            if (!obUS800.ACECP_ReadChannelMeasures((byte)0x01, ref _data_, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800_AXX))
+            if (!obUS800.ACECP_ReadChannelMeasures(1, ref _data_, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800_AXX))
             {
                 Thread.Sleep(20);
-                if (!(obUS800.ACECP_ReadChannelMeasures((byte)0x01, ref _data_, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800_AXX)))
+                if (!(obUS800.ACECP_ReadChannelMeasures(1, ref _data_, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800_AXX)))
                 {                    
                     st = false;
                 }
@@ -778,7 +778,7 @@ namespace CountersControl
                 textBoxTimeAverage1.Text = FltToStr_Conv("{0:####0.000000}",Convert.ToSingle((BitConverter.ToSingle(_data_, 6) + BitConverter.ToSingle(_data_, 10)) / 2));
                 textBoxDeltaT1.Text = FltToStr_Conv("{0:####0.000000}", BitConverter.ToSingle(_data_, 14));
             }
-            ReadChannelTimersSetState((byte)0x00, st);
+            ReadChannelTimersSetState(0, st);
             Thread.Sleep(20);
             st = true;
 

@@ -162,8 +162,8 @@ namespace CountersControl
                     // 10, 30, 0 give 15 March 2024 10:30:00. An out-of-range byte makes the
                     // constructor throw, and the catch shows DateTime.MinValue instead of stopping
                     // the handler.
-                    TempDt = new DateTime((int)(bRecArr[4] + 2000), (int)bRecArr[5],
-                        (int)bRecArr[6], (int)bRecArr[7], (int)bRecArr[8], (int)bRecArr[9]);
+                    TempDt = new DateTime(bRecArr[4] + 2000, bRecArr[5],
+                        bRecArr[6], bRecArr[7], bRecArr[8], bRecArr[9]);
                 }
                 catch
                 {
@@ -288,7 +288,7 @@ namespace CountersControl
                 textBoxRepWorkTime1.Text = (BitConverter.ToUInt32(bRecArr, 24) * 0.01).ToString();
                 // The 16-bit general error word at offset 22 drives the channel indicator: zero
                 // means green, any other value means red.
-                u16GeneralError = (UInt16)(BitConverter.ToUInt16(bRecArr, 22));
+                u16GeneralError = BitConverter.ToUInt16(bRecArr, 22);
 
                 // The total flow float at offset 28 is read only for BuildMajorID 3, the only
                 // build for which SwitchView makes the total flow field visible.
@@ -331,7 +331,7 @@ namespace CountersControl
                 textBoxRepConsumption2.Text = FltToStr_Conv(BitConverter.ToSingle(bRecArr, 6));
                 textBoxRepVolume2.Text = DblToStr_Conv("{0:000000000000.0}", BitConverter.ToDouble(bRecArr, 10));
                 textBoxRepWorkTime2.Text = (BitConverter.ToUInt32(bRecArr, 24) * 0.01).ToString();
-                u16GeneralError = (UInt16)(BitConverter.ToUInt16(bRecArr, 22));
+                u16GeneralError = BitConverter.ToUInt16(bRecArr, 22);
             }
             else
             {
