@@ -898,13 +898,13 @@ namespace CountersControl
             if (State) color = SystemColors.Control;
             else color = Color.Red;
 
-            if (ChannelNum == 0x00)
+            if (ChannelNum == 0)
             {
                 textBoxConsumption1.BackColor = color;
                 textBoxVolume1.BackColor = color;
                 textBoxWorkTime1.BackColor = color;
             }
-            else if (ChannelNum == 0x01)
+            else if (ChannelNum == 1)
             {
                 textBoxConsumption2.BackColor = color;
                 textBoxVolume2.BackColor = color;
@@ -919,14 +919,14 @@ namespace CountersControl
             if (State) color = SystemColors.Control;
             else color = Color.Red;
 
-            if (ChannelNum == 0x00)
+            if (ChannelNum == 0)
             {
                 textBoxTimeForward1.BackColor = color;
                 textBoxTimeBackward1.BackColor = color;
                 textBoxTimeAverage1.BackColor = color;
                 textBoxDeltaT1.BackColor = color;
             }
-            else if (ChannelNum == 0x01)
+            else if (ChannelNum == 1)
             {
                 textBoxTimeForward2.BackColor = color;
                 textBoxTimeBackward2.BackColor = color;
