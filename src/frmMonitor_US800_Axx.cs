@@ -410,7 +410,7 @@ namespace CountersControl
         private void FillMeasures(byte ChannelNum, byte[] arrParams)
         {
             byte[] _data_ = new byte[256];
-            uint u32;
+            uint workTime;
 
             byte baddr = 6;
             Array.Copy(arrParams, _data_, arrParams.Length);
@@ -422,13 +422,13 @@ namespace CountersControl
                 baddr += 8;
                 baddr += 4;
                 baddr += 2;
-                u32 = BitConverter.ToUInt32(_data_, baddr);
+                workTime = BitConverter.ToUInt32(_data_, baddr);
                 // A running time of 0 is displayed as 1 on channel 0.
-                if (u32 == 0)
+                if (workTime == 0)
                 {
-                    u32 += 1;
+                    workTime += 1;
                 }
-                textBoxWorkTime1.Text = u32.ToString();
+                textBoxWorkTime1.Text = workTime.ToString();
                 baddr += 4;
             }
             else if (ChannelNum == 1)
@@ -439,8 +439,8 @@ namespace CountersControl
                 baddr += 8;
                 baddr += 4;
                 baddr += 2;
-                u32 = BitConverter.ToUInt32(arrParams, baddr);
-                textBoxWorkTime2.Text = u32.ToString();
+                workTime = BitConverter.ToUInt32(arrParams, baddr);
+                textBoxWorkTime2.Text = workTime.ToString();
                 baddr += 4;
             }
         }
@@ -593,18 +593,18 @@ namespace CountersControl
         /// </summary>
         private bool GetDeviceConfig(ref byte[] arrParams)
         {
-            uint _u32_;
+            uint wnd;
             try
             {
                 // The "мкс" suffix added for display is stripped before parsing. Values over 3000
                 // are clamped, and the box is rewritten so the user sees what is sent.
-                _u32_ = Convert.ToUInt32(textBoxWindow.Text.Replace("мкс", ""));
-                if (_u32_ > 3000)
+                wnd = Convert.ToUInt32(textBoxWindow.Text.Replace("мкс", ""));
+                if (wnd > 3000)
                 {
-                    _u32_ = 3000;
+                    wnd = 3000;
                     textBoxWindow.Text = "3000мкс";
                 }
-                Array.Copy(BitConverter.GetBytes(_u32_), 0, arrParams, 0, 4);
+                Array.Copy(BitConverter.GetBytes(wnd), 0, arrParams, 0, 4);
                 arrParams[4] = Convert.ToByte(comboBoxSensorType.SelectedIndex);
                 arrParams[5] = Convert.ToByte(comboBoxDigitalIndicator.SelectedIndex);
                 // Combo index 0 or 1 becomes device code 1 or 2. See FillDeviceConfig.
