@@ -534,7 +534,7 @@ namespace CountersControl
 		{
 			byte[] ArrToSend = new byte[256];
 			bool ReadState = false;
-			int k = 0;
+			int replyLen = 0;
 
 			// Stopping the timer for the whole exchange means the next interval counts from the
 			// end of this cycle. The Sleeps and serial calls below block the UI thread.
@@ -563,22 +563,22 @@ namespace CountersControl
 			//1. Расход и показания счетчика
 
 			ReadState = true;
-			if (!obUS800.ACECP_ReadChannelMeasures(0, ref ArrToSend, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800M_ANALOG_BOARD, out k))
+			if (!obUS800.ACECP_ReadChannelMeasures(0, ref ArrToSend, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800M_ANALOG_BOARD, out replyLen))
 			{
 				// Each measurement read gets one retry after a 20 ms pause before it is marked
 				// failed.
 				Thread.Sleep(20);
-				if (!obUS800.ACECP_ReadChannelMeasures(0, ref ArrToSend, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800M_ANALOG_BOARD, out k))
+				if (!obUS800.ACECP_ReadChannelMeasures(0, ref ArrToSend, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800M_ANALOG_BOARD, out replyLen))
 				{
 					ReadState = false;
 				}
 			}
 			if (ReadState)
 			{
-				// k is the reply length. A reply of 30 bytes or more carries volume and run times
+				// A reply of 30 bytes or more carries volume and run times
 				// with the status byte at 30. A 16..29-byte reply has only flow, with the status
 				// byte at 16.
-				if (k >= 30)
+				if (replyLen >= 30)
 				{
 					textBoxConsumption1.Text = FltToStr_Conv("{0:####0.000}", BitConverter.ToSingle(ArrToSend, 12));
 					// Volume is a whole part (int32 at 16) plus thousandths (int16 at 20). For
@@ -604,7 +604,7 @@ namespace CountersControl
 						labelRay2.BackColor = SystemColors.Control;
 					}
 				}
-				else if (k >= 16)
+				else if (replyLen >= 16)
 				{
 					textBoxConsumption1.Text = FltToStr_Conv("{0:####0.000}", BitConverter.ToSingle(ArrToSend, 12));
 					textBoxVolume.Text = "";
