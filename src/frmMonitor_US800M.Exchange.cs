@@ -26,28 +26,28 @@ namespace CountersControl
                 // Only channel 0 formats gain, diameter and ray fields with fixed patterns.
                 // Channel 1 uses the default DblToStr_Conv for the first fields.
                 textBoxConsumptionGain1.Text = DblToStr_Conv("{0:#####.}", BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxInnerDiameter1.Text = DblToStr_Conv("{0:0.00000}", BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxPulseWeight1.Text = DblToStr_Conv(BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxChannel1_Calibr4mA.Text = DblToStr_Conv(BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxChannel1_Calibr20mA.Text = DblToStr_Conv(BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxViscosity1.Text = DblToStr_Conv(BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxRoughness1.Text = DblToStr_Conv(BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxVoltage1.Text = BitConverter.ToUInt16(arrParams, curByte).ToString();
-                curByte = (byte)(curByte + 2);
+                curByte += 2;
 
                 // The byte is an index into valDeadZone, not a value. An index past the end is
                 // clamped to the last entry rather than throwing, so 200 in a 5-entry table shows
@@ -55,27 +55,27 @@ namespace CountersControl
                 tempValue = arrParams[curByte];
                 if (tempValue >= valDeadZone.Length) { tempValue = Convert.ToByte(valDeadZone.Length - 1); }
                 textBoxDeadZone1.Text = valDeadZone[tempValue].ToString();
-                curByte = (byte)(curByte + 1);
+                curByte += 1;
 
                 // Same clamping rule as the dead zone, applied to valAveragingTime.
                 tempValue = arrParams[curByte];
                 if (tempValue >= valAveragingTime.Length) { tempValue = Convert.ToByte(valAveragingTime.Length - 1); }
                 textBoxAveragingTime1.Text = valAveragingTime[tempValue].ToString();
-                curByte = (byte)(curByte + 1);
+                curByte += 1;
 
                 textBoxWindow1.Text = BitConverter.ToUInt16(arrParams, curByte).ToString();
-                curByte = (byte)(curByte + 2);
+                curByte += 2;
 
                 // Codes outside 0..2 set nothing, so the box keeps whatever it showed before.
                 if (arrParams[curByte] == 0) { textBoxSensorType1.Text = "ПЭП 3-4"; }
                 else if (arrParams[curByte] == 1) { textBoxSensorType1.Text = "ПЭП 6-4"; }
                 else if (arrParams[curByte] == 2) { textBoxSensorType1.Text = "ПЭП К 3-4"; }
-                curByte = (byte)(curByte + 1);
+                curByte += 1;
 
                 // Codes other than 0 and 1 leave the previous text in place.
                 if (arrParams[curByte] == 0) { textBoxOutputs1.Text = "Включены"; }
                 else if (arrParams[curByte] == 1) { textBoxOutputs1.Text = "Откл. при реверсе"; }
-                curByte = (byte)(curByte + 1);
+                curByte += 1;
 
                 // Unknown modes fall through the switch and keep the old text.
                 switch (arrParams[curByte])
@@ -84,86 +84,86 @@ namespace CountersControl
                     case 1: textBoxVolumeCounterMode1.Text = "В одном направлении"; break;
                     case 2: textBoxVolumeCounterMode1.Text = "Реверсивный"; break;
                 }
-                curByte = (byte)(curByte + 1);
+                curByte += 1;
 
                 textBoxRaysAmount1.Text = arrParams[curByte].ToString();
-                curByte = (byte)(curByte + 1);
+                curByte += 1;
 
                 textBoxSensorsBase_Channel1_Ray1.Text = DblToStr_Conv("{0:####0.00000}", BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 // The stored offset is scaled by 1000 for display, so 0.0025 is shown as 2.50000.
                 textBoxTimeOffset_Channel1_Ray1.Text = DblToStr_Conv("{0:####0.00000}", BitConverter.ToDouble(arrParams, curByte) * 1000);
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxCableLength_Channel1_Ray1.Text = DblToStr_Conv("{0:####0.0}", BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxCorrectionCoeff_Channel1_Ray1.Text = DblToStr_Conv("{0:####0.00000}", BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxSensorsBase_Channel1_Ray2.Text = DblToStr_Conv("{0:####0.00000}", BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 // Ray 2 fields follow ray 1 in the same four-double order: base, offset, cable
                 // length, correction.
                 textBoxTimeOffset_Channel1_Ray2.Text = DblToStr_Conv("{0:####0.00000}", BitConverter.ToDouble(arrParams, curByte) * 1000);
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxCableLength_Channel1_Ray2.Text = DblToStr_Conv("{0:####0.0}", BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxCorrectionCoeff_Channel1_Ray2.Text = DblToStr_Conv("{0:####0.00000}", BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
             }
             else if (ChannelNum == 1)
             {
                 textBoxConsumptionGain2.Text = DblToStr_Conv(BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxInnerDiameter2.Text = DblToStr_Conv(BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxPulseWeight2.Text =  DblToStr_Conv(BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxChannel2_Calibr4mA.Text = DblToStr_Conv(BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxChannel2_Calibr20mA.Text = DblToStr_Conv(BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxViscosity2.Text = DblToStr_Conv(BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxRoughness2.Text = DblToStr_Conv(BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxVoltage2.Text = BitConverter.ToUInt16(arrParams, curByte).ToString();
-                curByte = (byte)(curByte + 2);
+                curByte += 2;
 
                 // Clamped index, as for channel 0.
                 tempValue = arrParams[curByte];
                 if (tempValue >= valDeadZone.Length) { tempValue = Convert.ToByte(valDeadZone.Length - 1); }
                 textBoxDeadZone2.Text = valDeadZone[tempValue].ToString();
-                curByte = (byte)(curByte + 1);
+                curByte += 1;
 
                 tempValue = arrParams[curByte];
                 if (tempValue >= valAveragingTime.Length) { tempValue = Convert.ToByte(valAveragingTime.Length - 1); }
                 textBoxAveragingTime2.Text = valAveragingTime[tempValue].ToString();
-                curByte = (byte)(curByte + 1);
+                curByte += 1;
 
                 textBoxWindow2.Text = BitConverter.ToUInt16(arrParams, curByte).ToString();
-                curByte = (byte)(curByte + 2);
+                curByte += 2;
 
                 if (arrParams[curByte] == 0) { textBoxSensorType2.Text = "ПЭП 3-4"; }
                 else if (arrParams[curByte] == 1) { textBoxSensorType2.Text = "ПЭП 6-4"; }
                 else if (arrParams[curByte] == 2) { textBoxSensorType2.Text = "ПЭП К 3-4"; }
-                curByte = (byte)(curByte + 1);
+                curByte += 1;
 
                 if (arrParams[curByte] == 0) { textBoxOutputs2.Text = "Включены"; }
                 else if (arrParams[curByte] == 1) { textBoxOutputs2.Text = "Откл. при реверсе"; }
-                curByte = (byte)(curByte + 1);
+                curByte += 1;
 
                 switch (arrParams[curByte])
                 {
@@ -171,35 +171,35 @@ namespace CountersControl
                     case 1: textBoxVolumeCounterMode2.Text = "В одном направлении"; break;
                     case 2: textBoxVolumeCounterMode2.Text = "Реверсивный"; break;
                 }
-                curByte = (byte)(curByte + 1);
+                curByte += 1;
 
                 textBoxRaysAmount2.Text = arrParams[curByte].ToString();
-                curByte = (byte)(curByte + 1);
+                curByte += 1;
 
                 textBoxSensorsBase_Channel2_Ray1.Text = DblToStr_Conv("{0:####0.00000}", BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 // Scaled by 1000 for display, as for channel 0.
                 textBoxTimeOffset_Channel2_Ray1.Text = DblToStr_Conv("{0:####0.00000}", BitConverter.ToDouble(arrParams, curByte) * 1000);
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxCableLength_Channel2_Ray1.Text = DblToStr_Conv("{0:####0.0}", BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxCorrectionCoeff_Channel2_Ray1.Text = DblToStr_Conv("{0:####0.00000}", BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxSensorsBase_Channel2_Ray2.Text = DblToStr_Conv("{0:####0.00000}", BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxTimeOffset_Channel2_Ray2.Text = DblToStr_Conv("{0:####0.00000}", BitConverter.ToDouble(arrParams, curByte) * 1000);
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxCableLength_Channel2_Ray2.Text = DblToStr_Conv("{0:####0.0}", BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
 
                 textBoxCorrectionCoeff_Channel2_Ray2.Text = DblToStr_Conv("{0:####0.00000}", BitConverter.ToDouble(arrParams, curByte));
-                curByte = (byte)(curByte + 8);
+                curByte += 8;
             }
         }
 
