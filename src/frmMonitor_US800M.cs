@@ -313,9 +313,9 @@ namespace CountersControl
             // succeeded.
             if (!this.obUS800.mySerialPortOpen())
             {
-                MessageBox.Show("Ошибка открытия порта", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Ошибка открытия порта", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.obUS800.mySerialPortClose();
-                base.Close();
+                Close();
             }
             else
             {
@@ -327,9 +327,9 @@ namespace CountersControl
                 // these reads.
                 if (!this.obUS800.ACECP_ReadDeviceConfig(ref buffer, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800M_MAINCPU_BOARD))
                 {
-                    MessageBox.Show("Ошибка чтения параметров устройства", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Ошибка чтения параметров устройства", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     this.obUS800.mySerialPortClose();
-                    base.Close();
+                    Close();
                 }
                 else
                 {
@@ -337,9 +337,9 @@ namespace CountersControl
                     // Channel index is zero-based: 0 is channel 1 and 1 is channel 2.
                     if (!this.obUS800.ACECP_ReadChannelConfig(0, ref buffer, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800M_MAINCPU_BOARD))
                     {
-                        MessageBox.Show("Ошибка чтения параметров канала 1", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show("Ошибка чтения параметров канала 1", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         this.obUS800.mySerialPortClose();
-                        base.Close();
+                        Close();
                     }
                     else
                     {
@@ -348,9 +348,9 @@ namespace CountersControl
                         System.Threading.Thread.Sleep(200);
                         if (!this.obUS800.ACECP_ReadChannelConfig(1, ref buffer, Obmen.ACECP_DeviceID_Values.MDB_ACECP_DEVICE_ID_US800M_MAINCPU_BOARD))
                         {
-                            MessageBox.Show("Ошибка чтения параметров канала 2", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            MessageBox.Show("Ошибка чтения параметров канала 2", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             this.obUS800.mySerialPortClose();
-                            base.Close();
+                            Close();
                         }
                         else
                         {
@@ -373,11 +373,11 @@ namespace CountersControl
                             {
                                 // Zero both IDs so that a failed read leaves no value from the out
                                 // parameters.
-                                this.BuildMajorID = 0u;
-                                this.BuildMinorID = 0u;
-                                MessageBox.Show("Ошибка чтения версии ПО", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                this.BuildMajorID = 0;
+                                this.BuildMinorID = 0;
+                                MessageBox.Show("Ошибка чтения версии ПО", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 this.obUS800.mySerialPortClose();
-                                base.Close();
+                                Close();
                             }
                             else
                             {
