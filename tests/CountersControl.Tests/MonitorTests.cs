@@ -204,7 +204,7 @@ namespace CountersControl.Tests
                     Answered(line, "06", 3);
 
                     // A baud box with no list entry (as the port config decode leaves it for a code it does not
-                    // know): an address edit writes no port config, and the edit no longer crashes (issue 17, find 11).
+                    // know): an address edit writes no port config, and the edit no longer crashes.
                     // The gain is shown by the first tick, which also reads the port config; the next read is ten ticks on.
                     Shows(w, "labelMCPVal", "Коэф. усиления 12");
                     Ui.Field<TextBox>(w, "textBoxBaudrate").Text = "";
@@ -261,7 +261,7 @@ namespace CountersControl.Tests
                     Click(w, "buttonSyncDateTime");
                     Shows(w, "textBoxUSDate", DateTime.Now.ToLongDateString());
 
-                    // One bit per ray: rays 3 and 4 of channel 1 are the rays 1 and 2 of channel 2 (issue 17, find 6).
+                    // One bit per ray: rays 3 and 4 of channel 1 are the rays 1 and 2 of channel 2.
                     foreach (string ray in new[] { "1_AutoCorrRay1", "1_AutoCorrRay3", "1_AutoCorrRay4", "2_AutoCorrRay1" })
                         Ui.Invoke(w, "buttonChannel" + ray + "_Click", null, EventArgs.Empty);
                     Answered(line, "12", 4);
@@ -281,7 +281,7 @@ namespace CountersControl.Tests
             }, "US800M", 6);
         }
 
-        /// <summary>Issue 7.1: the signal level used to be written as 0 (the dialog's SingleValue was taken).</summary>
+        /// <summary>The signal level used to be written as 0 (the dialog's SingleValue was taken).</summary>
         [Fact]
         public void US800MSignalLevelEnteredInTheDialogIsWrittenAsEntered()
         {
@@ -317,7 +317,7 @@ namespace CountersControl.Tests
         }
 
         /// <summary>US800(2) and US800_Axx: clock sync, and device/port settings edited, applied or discarded. Leaving
-        /// edit mode re-reads the device (issue 7.2: Axx used the US800(2) id there; the stand-in answers a device
+        /// edit mode re-reads the device (Axx used the US800(2) id there; the stand-in answers a device
         /// config read whatever id it is given, so that slip showed no difference here).</summary>
         [Fact]
         public void ClockSyncAndDeviceSettingsAppliedOrDiscardedIn2019AndAxxWindows()
@@ -352,7 +352,7 @@ namespace CountersControl.Tests
             }, "US800(2)", 4, "US800_Axx", 7);
         }
 
-        /// <summary>Issue 17 (find 15): "Изменить" pressed before the window's first port read leaves the baud combos
+        /// <summary>"Изменить" pressed before the window's first port read leaves the baud combos
         /// empty; an address typed then and applied crashed the click. Now that port is left as it is.</summary>
         [Fact]
         public void PortSettingsAppliedWithNoBaudChosenAreNotWrittenIn2019AndAxxWindows()
