@@ -14,61 +14,57 @@ namespace CountersControl
             progressBar1.Value = 0;
             progressBar1.Maximum = 33;
             progressBar1.Visible = true;
-            DataRow[] dataRowArray = null;
-            bool flag = false;
+            DataRow[] dayrows = null;
+            bool found = false;
             label4.Visible = false;
             myDataBase.DataSet1.DayArhivEncont.Clear();
             myDataBase.adapterdayarhivencont.Fill(myDataBase.DataSet1.DayArhivEncont);
-            dataRowArray = myDataBase.DataSet1.DayArhivEncont.Select("iduzel=" + myfocuseduzel.my_iduzelrow, "datearhiv");
-            int value = 0;
-            foreach (DataGridViewRow row in (IEnumerable)dataGridView2.Rows)
+            dayrows = myDataBase.DataSet1.DayArhivEncont.Select("iduzel=" + myfocuseduzel.my_iduzelrow, "datearhiv");
+            int added = 0;
+            foreach (DataGridViewRow row in dataGridView2.Rows)
             {
-                DateTime time = new DateTime(int.Parse(row.Cells[2].Value.ToString()) + 0x7d0, int.Parse(row.Cells[1].Value.ToString()), int.Parse(row.Cells[0].Value.ToString()));
-                if (((time.Month == DateTime.Now.Month) && (time.Year == DateTime.Now.Year)) && (time.Day == DateTime.Now.Day))
+                DateTime date = new DateTime(int.Parse(row.Cells[2].Value.ToString()) + 2000, int.Parse(row.Cells[1].Value.ToString()), int.Parse(row.Cells[0].Value.ToString()));
+                if (((date.Month == DateTime.Now.Month) && (date.Year == DateTime.Now.Year)) && (date.Day == DateTime.Now.Day))
                 {
                     break;
                 }
-                flag = false;
-                foreach (DataRow row2 in dataRowArray)
+                found = false;
+                foreach (DataRow dayrow in dayrows)
                 {
-                    DateTime time2 = (DateTime)row2["datearhiv"];
-                    if (time2.Year == time.Year)
+                    DateTime storeddate = (DateTime)dayrow["datearhiv"];
+                    if (storeddate.Year == date.Year)
                     {
-                        time2 = (DateTime)row2["datearhiv"];
-                        if (time2.Month == time.Month)
+                        if (storeddate.Month == date.Month)
                         {
-                            time2 = (DateTime)row2["datearhiv"];
-                            if (time2.Day == time.Day)
+                            if (storeddate.Day == date.Day)
                             {
-                                time2 = (DateTime)row2["datearhiv"];
-                                if (time2.Hour == time.Hour)
+                                if (storeddate.Hour == date.Hour)
                                 {
-                                    time2 = (DateTime)row2["datearhiv"];
-                                    if (time2.Minute == time.Minute)
+                                    if (storeddate.Minute == date.Minute)
                                     {
-                                        flag = true;
+                                        found = true;
                                     }
                                 }
                             }
                         }
                     }
                 }
-                if (!flag)
+                if (!found)
                 {
-                    myDataBase.adapterdayarhivencont.Insert(new int?(myfocuseduzel.my_iduzelrow), new DateTime?(time), new float?(float.Parse(row.Cells[3].Value.ToString())), new float?(float.Parse(row.Cells[4].Value.ToString())), new float?(float.Parse(row.Cells[5].Value.ToString())), new float?(float.Parse(row.Cells[6].Value.ToString())), new float?(float.Parse(row.Cells[7].Value.ToString())), new float?(float.Parse(row.Cells[8].Value.ToString())), new float?(float.Parse(row.Cells[9].Value.ToString())), new float?(float.Parse(row.Cells[10].Value.ToString())), new float?(float.Parse(row.Cells[11].Value.ToString())), new float?(float.Parse(row.Cells[12].Value.ToString())), new float?(float.Parse(row.Cells[13].Value.ToString())), new float?(float.Parse(row.Cells[14].Value.ToString())), new float?(float.Parse(row.Cells[15].Value.ToString())), new float?(float.Parse(row.Cells[0x10].Value.ToString())), new float?(float.Parse(row.Cells[0x11].Value.ToString())), new float?(float.Parse(row.Cells[0x12].Value.ToString())), new float?(float.Parse(row.Cells[0x13].Value.ToString())), new int?(int.Parse(row.Cells[0x15].Value.ToString())), new int?(0), new int?(0), new int?(0), new float?(float.Parse(row.Cells[0x18].Value.ToString())), new float?(float.Parse(row.Cells[0x19].Value.ToString())), new float?(float.Parse(row.Cells[0x1a].Value.ToString())), new float?(float.Parse(row.Cells[0x1b].Value.ToString())), new float?(float.Parse(row.Cells[0x1c].Value.ToString())), new float?(float.Parse(row.Cells[0x1d].Value.ToString())), new float?(float.Parse(row.Cells[30].Value.ToString())), new float?(float.Parse(row.Cells[0x1f].Value.ToString())), new float?(float.Parse(row.Cells[0x20].Value.ToString())));
-                    value++;
+                    myDataBase.adapterdayarhivencont.Insert(myfocuseduzel.my_iduzelrow, date, float.Parse(row.Cells[3].Value.ToString()), float.Parse(row.Cells[4].Value.ToString()), float.Parse(row.Cells[5].Value.ToString()), float.Parse(row.Cells[6].Value.ToString()), float.Parse(row.Cells[7].Value.ToString()), float.Parse(row.Cells[8].Value.ToString()), float.Parse(row.Cells[9].Value.ToString()), float.Parse(row.Cells[10].Value.ToString()), float.Parse(row.Cells[11].Value.ToString()), float.Parse(row.Cells[12].Value.ToString()), float.Parse(row.Cells[13].Value.ToString()), float.Parse(row.Cells[14].Value.ToString()), float.Parse(row.Cells[15].Value.ToString()), float.Parse(row.Cells[16].Value.ToString()), float.Parse(row.Cells[17].Value.ToString()), float.Parse(row.Cells[18].Value.ToString()), float.Parse(row.Cells[19].Value.ToString()), int.Parse(row.Cells[21].Value.ToString()), 0, 0, 0, float.Parse(row.Cells[24].Value.ToString()), float.Parse(row.Cells[25].Value.ToString()), float.Parse(row.Cells[26].Value.ToString()), float.Parse(row.Cells[27].Value.ToString()), float.Parse(row.Cells[28].Value.ToString()), float.Parse(row.Cells[29].Value.ToString()), float.Parse(row.Cells[30].Value.ToString()), float.Parse(row.Cells[31].Value.ToString()), float.Parse(row.Cells[32].Value.ToString()));
+                    added++;
                 }
                 progressBar1.Value++;
             }
             label4.Visible = true;
-            this.label4.Text = " добавлено записей - " + value.ToString();
-            if (value > 0)
+            this.label4.Text = " добавлено записей - " + added.ToString();
+            if (added > 0)
             {
                 myDataBase.adapterdayarhivencont.Update(myDataBase.DataSet1.DayArhivEncont);
                 this.myRefreshTableDayArhivEncont();
             }
             progressBar1.Visible = false;
-            return value;
+            return added;
         }
 
         private void myRefreshTableDayArhivEncont()
