@@ -71,42 +71,42 @@ namespace CountersControl
         {
             if (this.Init)
             {
-                int selectedIndex = this.comboBox1.SelectedIndex + 1;
+                int month = this.comboBox1.SelectedIndex + 1;
                 int year = (int)this.numericUpDown2.Value;
-                int num3 = DateTime.DaysInMonth(year, selectedIndex);
-                int num4 = 0;
-                int num5 = 0;
-                if (selectedIndex < 12)
+                int daysinmonth = DateTime.DaysInMonth(year, month);
+                int nextmonth = 0;
+                int nextyear = 0;
+                if (month < 12)
                 {
-                    num4 = selectedIndex + 1;
-                    num5 = year;
+                    nextmonth = month + 1;
+                    nextyear = year;
                 }
                 else
                 {
-                    num4 = 1;
-                    num5 = year + 1;
+                    nextmonth = 1;
+                    nextyear = year + 1;
                 }
-                string selectCommandText = "SELECT * FROM dayarhivencont where iduzel=" + myfocuseduzel.my_iduzelrow;
-                selectCommandText = selectCommandText + " and datearhiv >= #" + selectedIndex.ToString("d2") + "/01/" + year.ToString() + "# and datearhiv< #" + num4.ToString("d2") + "/01/" + num5.ToString() + "# order by datearhiv";
-                string str2 = "SELECT * FROM mesarhivencont where iduzel=" + myfocuseduzel.my_iduzelrow;
-                str2 = str2 + " and month = " + selectedIndex.ToString() + " and year = " + year.ToString() + " and begiorend = false";
+                string sqlday = "SELECT * FROM dayarhivencont where iduzel=" + myfocuseduzel.my_iduzelrow;
+                sqlday = sqlday + " and datearhiv >= #" + month.ToString("d2") + "/01/" + year.ToString() + "# and datearhiv< #" + nextmonth.ToString("d2") + "/01/" + nextyear.ToString() + "# order by datearhiv";
+                string sqlmes = "SELECT * FROM mesarhivencont where iduzel=" + myfocuseduzel.my_iduzelrow;
+                sqlmes = sqlmes + " and month = " + month.ToString() + " and year = " + year.ToString() + " and begiorend = false";
                 if (this.myadapterday != null)
                 {
-                    this.myadapterday.SelectCommand.CommandText = selectCommandText;
+                    this.myadapterday.SelectCommand.CommandText = sqlday;
                 }
                 else
                 {
-                    this.myadapterday = new OleDbDataAdapter(selectCommandText, this.myDataBase.adapterdayarhivencont.Connection);
+                    this.myadapterday = new OleDbDataAdapter(sqlday, this.myDataBase.adapterdayarhivencont.Connection);
                 }
                 this.dataSet1.Tables[0].Clear();
                 this.myadapterday.Fill(this.dataSet1.Tables[0]);
                 if (this.myadaptermes != null)
                 {
-                    this.myadaptermes.SelectCommand.CommandText = str2;
+                    this.myadaptermes.SelectCommand.CommandText = sqlmes;
                 }
                 else
                 {
-                    this.myadaptermes = new OleDbDataAdapter(str2, this.myDataBase.adaptermesarhivencont.Connection);
+                    this.myadaptermes = new OleDbDataAdapter(sqlmes, this.myDataBase.adaptermesarhivencont.Connection);
                 }
                 this.dataSet1.Tables[1].Clear();
                 this.myadaptermes.Fill(this.dataSet1.Tables[1]);
@@ -173,27 +173,27 @@ namespace CountersControl
             {
                 this.dataGridView1.Columns[7].HeaderText = "W1 Гдж/час";
                 this.dataGridView1.Columns[8].HeaderText = "W2 Гдж/час";
-                this.dataGridView1.Columns[0x13].HeaderText = "Q1 Гдж";
+                this.dataGridView1.Columns[19].HeaderText = "Q1 Гдж";
                 this.dataGridView1.Columns[20].HeaderText = "Q2 Гдж";
                 this.dataGridView2.Columns[15].HeaderText = "W1 Гдж/час";
-                this.dataGridView2.Columns[0x10].HeaderText = "W2 Гдж/час";
+                this.dataGridView2.Columns[16].HeaderText = "W2 Гдж/час";
                 this.dataGridView4.Columns[13].HeaderText = "W1 Гдж/час";
                 this.dataGridView4.Columns[14].HeaderText = "W2 Гдж/час";
                 this.dataGridView4.Columns[15].HeaderText = "Q1 Гдж";
-                this.dataGridView4.Columns[0x10].HeaderText = "Q2 Гдж";
+                this.dataGridView4.Columns[16].HeaderText = "Q2 Гдж";
             }
             else
             {
                 this.dataGridView1.Columns[7].HeaderText = "W1 Гкал/час";
                 this.dataGridView1.Columns[8].HeaderText = "W2 Гкал/час";
-                this.dataGridView1.Columns[0x13].HeaderText = "Q1 Гкал";
+                this.dataGridView1.Columns[19].HeaderText = "Q1 Гкал";
                 this.dataGridView1.Columns[20].HeaderText = "Q2 Гкал";
                 this.dataGridView2.Columns[15].HeaderText = "W1 Гкал/час";
-                this.dataGridView2.Columns[0x10].HeaderText = "W2 Гкал/час";
+                this.dataGridView2.Columns[16].HeaderText = "W2 Гкал/час";
                 this.dataGridView4.Columns[13].HeaderText = "W1 Гкал/час";
                 this.dataGridView4.Columns[14].HeaderText = "W2 Гкал/час";
                 this.dataGridView4.Columns[15].HeaderText = "Q1 Гкал";
-                this.dataGridView4.Columns[0x10].HeaderText = "Q2 Гкал";
+                this.dataGridView4.Columns[16].HeaderText = "Q2 Гкал";
             }
             return true;
         }
