@@ -52,13 +52,13 @@ namespace CountersControl
             montharh = (byte)(comboBox1.SelectedIndex + 1);
             // This value goes in the hour position of every daily read below, so each daily read
             // asks for hour 23.
-            byte flag = 23;
+            byte hourarh = 23;
             byte arh_par = 11;
             byte calc_par = 0;
-            byte element = 1;
+            byte kindarh = 1;
             // The number of days comes from the selected year and month, so February in a leap
             // year gives 29 days.
-            int daysinmonth = DateTime.DaysInMonth((int)numericUpDown2.Value, (int)montharh);
+            int daysinmonth = DateTime.DaysInMonth((int)numericUpDown2.Value, montharh);
 
             dataGridView2.Rows.Clear();
 
@@ -78,7 +78,7 @@ namespace CountersControl
                 Time_work = 0;
                 Time_fault = 0;
                 //Время работы
-                if (!ob.myReadArhivParamEncont(12, 5, element, yeararh, montharh, dayarh, flag, out M1, out nadrarh))
+                if (!ob.myReadArhivParamEncont(12, 5, kindarh, yeararh, montharh, dayarh, hourarh, out M1, out nadrarh))
                 {
                     MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     ob.mySerialPortClose();
@@ -93,7 +93,7 @@ namespace CountersControl
                 Time_work = M1;
 
                 //Время отказа
-                if (!ob.myReadArhivParamEncont(12, 7, element, yeararh, montharh, dayarh, flag, out M1, out nadrarh))
+                if (!ob.myReadArhivParamEncont(12, 7, kindarh, yeararh, montharh, dayarh, hourarh, out M1, out nadrarh))
                 {
                     MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     ob.mySerialPortClose();
@@ -122,7 +122,7 @@ namespace CountersControl
                     for (param = 0; param < 4; param++)
                     {
                         calc_par = param;
-                        if (!ob.myReadArhivParamEncont(arh_par, calc_par, element, yeararh, montharh, dayarh, flag, out M1, out nadrarh))
+                        if (!ob.myReadArhivParamEncont(arh_par, calc_par, kindarh, yeararh, montharh, dayarh, hourarh, out M1, out nadrarh))
                         {
                             MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             ob.mySerialPortClose();
@@ -140,7 +140,7 @@ namespace CountersControl
                         dataGridView2.Rows[numOfRow].Cells[param + 3].Value = Math.Round((double)M1, 3).ToString();
                         // среднее давление
                         calc_par = (byte)(param + 9);
-                        if (!ob.myReadArhivParamEncont(arh_par, calc_par, element, yeararh, montharh, dayarh, flag, out M1, out nadrarh))
+                        if (!ob.myReadArhivParamEncont(arh_par, calc_par, kindarh, yeararh, montharh, dayarh, hourarh, out M1, out nadrarh))
                         {
                             MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             ob.mySerialPortClose();
@@ -154,7 +154,7 @@ namespace CountersControl
 
                         // средняя температура
                         calc_par = (byte)(param + 13);
-                        if (!ob.myReadArhivParamEncont(arh_par, calc_par, element, yeararh, montharh, dayarh, flag, out M1, out nadrarh))
+                        if (!ob.myReadArhivParamEncont(arh_par, calc_par, kindarh, yeararh, montharh, dayarh, hourarh, out M1, out nadrarh))
                         {
                             MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             ob.mySerialPortClose();
@@ -167,7 +167,7 @@ namespace CountersControl
                     }
 
                     // Тепло
-                    if (!ob.myReadArhivParamEncont(arh_par, 4, element, yeararh, montharh, dayarh, flag, out M1, out nadrarh))
+                    if (!ob.myReadArhivParamEncont(arh_par, 4, kindarh, yeararh, montharh, dayarh, hourarh, out M1, out nadrarh))
                     {
                         MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         ob.mySerialPortClose();
@@ -178,7 +178,7 @@ namespace CountersControl
                     dataGridView2.Rows[numOfRow].Cells[15].Value = Math.Round((double)M1, 3).ToString();
 
                     // Тепло нараст
-                    if (!ob.myReadArhivParamEncont(arh_par, 6, element, yeararh, montharh, dayarh, flag, out M1, out nadrarh))
+                    if (!ob.myReadArhivParamEncont(arh_par, 6, kindarh, yeararh, montharh, dayarh, hourarh, out M1, out nadrarh))
                     {
                         MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         ob.mySerialPortClose();
@@ -190,7 +190,7 @@ namespace CountersControl
 
                     calc_par = 8;
                     // температура наружного воздуха
-                    if (!ob.myReadArhivParamEncont(12, calc_par, element, yeararh, montharh, dayarh, flag, out M1, out nadrarh))
+                    if (!ob.myReadArhivParamEncont(12, calc_par, kindarh, yeararh, montharh, dayarh, hourarh, out M1, out nadrarh))
                     {
                         MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         ob.mySerialPortClose();
@@ -208,7 +208,7 @@ namespace CountersControl
 
                     // температура дог воды
                     calc_par = 17;
-                    if (!ob.myReadArhivParamEncont(12, calc_par, element, yeararh, montharh, dayarh, flag, out M1, out nadrarh))
+                    if (!ob.myReadArhivParamEncont(12, calc_par, kindarh, yeararh, montharh, dayarh, hourarh, out M1, out nadrarh))
                     {
                         MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         ob.mySerialPortClose();
@@ -225,7 +225,7 @@ namespace CountersControl
 
                     // Reads the running integrator totals at hour 23 of this day, so each row
                     // holds the totals as of the end of that day.
-                    if (!myGetIntegrators((byte)yeararh, montharh, (byte)dayarh, out M1one, out M2one, out M3one, out M4one, out Q1one, out Q2one, out B1one, out B2one, out Tcone))
+                    if (!myGetIntegrators(yeararh, montharh, dayarh, out M1one, out M2one, out M3one, out M4one, out Q1one, out Q2one, out B1one, out B2one, out Tcone))
                     {
                         ob.mySerialPortClose();
                         progressBar1.Visible = false;
@@ -571,13 +571,13 @@ namespace CountersControl
             yearnow = (byte)(dateTimePicker1.Value.Year - 2000);
             byte monthnow = (byte)dateTimePicker1.Value.Month;
             byte daynow = (byte)(dateTimePicker1.Value.Day);
-            // Here the flag in the third position is 0 and the hour runs from 0 to 23 in the last
+            // Here the kind in the third position is 0 and the hour runs from 0 to 23 in the last
             // position. In the monthly read these roles are swapped.
             byte hournow = 0;
 
-            byte chanel = 11;
+            byte group = 11;
             byte element = 0;
-            byte flag = 0;
+            byte kind = 0;
 
             dataGridView4.Rows.Clear();
 
@@ -587,7 +587,7 @@ namespace CountersControl
             float dm, dq, dbpr;
             for (hournow = 0; hournow < 24; hournow++)
             {
-                if (!ob.myReadArhivParamEncont(12, 5, flag, yearnow, monthnow, daynow, hournow, out value, out retvalue))
+                if (!ob.myReadArhivParamEncont(12, 5, kind, yearnow, monthnow, daynow, hournow, out value, out retvalue))
                 {
                     MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     ob.mySerialPortClose();
@@ -602,7 +602,7 @@ namespace CountersControl
                 value = (float)Math.Round((double)value, 2);
                 dm = value;
 
-                if (!ob.myReadArhivParamEncont(12, 7, flag, yearnow, monthnow, daynow, hournow, out value, out retvalue))
+                if (!ob.myReadArhivParamEncont(12, 7, kind, yearnow, monthnow, daynow, hournow, out value, out retvalue))
                 {
                     MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     ob.mySerialPortClose();
@@ -615,7 +615,7 @@ namespace CountersControl
                 value = (float)Math.Round((double)value, 2);
                 dq = value;
 
-                if (!ob.myReadArhivParamEncont(12, 8, flag, yearnow, monthnow, daynow, hournow, out value, out retvalue))
+                if (!ob.myReadArhivParamEncont(12, 8, kind, yearnow, monthnow, daynow, hournow, out value, out retvalue))
                 {
                     MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     ob.mySerialPortClose();
@@ -646,7 +646,7 @@ namespace CountersControl
                         element = param;
 
                         // Читаем N A сумматоров по элементам
-                        if (!ob.myReadArhivParamEncont(chanel, element, flag, yearnow, monthnow, daynow, hournow, out value, out retvalue))
+                        if (!ob.myReadArhivParamEncont(group, element, kind, yearnow, monthnow, daynow, hournow, out value, out retvalue))
                         {
                             MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             ob.mySerialPortClose();
@@ -661,7 +661,7 @@ namespace CountersControl
 
                         // Среднее давление
                         parameter = (byte)(param + 9);
-                        if (!ob.myReadArhivParamEncont(chanel, parameter, flag, yearnow, monthnow, daynow, hournow, out value, out retvalue))
+                        if (!ob.myReadArhivParamEncont(group, parameter, kind, yearnow, monthnow, daynow, hournow, out value, out retvalue))
                         {
                             MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             ob.mySerialPortClose();
@@ -675,7 +675,7 @@ namespace CountersControl
 
                         // Средняя температура
                         parameter = (byte)(param + 13);
-                        if (!ob.myReadArhivParamEncont(chanel, parameter, flag, yearnow, monthnow, daynow, hournow, out value, out retvalue))
+                        if (!ob.myReadArhivParamEncont(group, parameter, kind, yearnow, monthnow, daynow, hournow, out value, out retvalue))
                         {
                             MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             ob.mySerialPortClose();
@@ -689,7 +689,7 @@ namespace CountersControl
                     }
 
                     // Тепло
-                    if (!ob.myReadArhivParamEncont(chanel, 4, flag, yearnow, monthnow, daynow, hournow, out value, out retvalue))
+                    if (!ob.myReadArhivParamEncont(group, 4, kind, yearnow, monthnow, daynow, hournow, out value, out retvalue))
                     {
                         MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         ob.mySerialPortClose();
@@ -702,7 +702,7 @@ namespace CountersControl
 
 
                     // Тепло нараст
-                    if (!ob.myReadArhivParamEncont(chanel, 6, flag, yearnow, monthnow, daynow, hournow, out value, out retvalue))
+                    if (!ob.myReadArhivParamEncont(group, 6, kind, yearnow, monthnow, daynow, hournow, out value, out retvalue))
                     {
                         MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         ob.mySerialPortClose();
@@ -714,7 +714,7 @@ namespace CountersControl
                     dataGridView4.Rows[numofrow].Cells[14].Value = (ob.myRound((double)value)).ToString();
 
                     //Читаем Q1
-                    if (!ob.myReadArhivParamEncont(12, 4, flag, yearnow, monthnow, daynow, hournow, out value, out retvalue))
+                    if (!ob.myReadArhivParamEncont(12, 4, kind, yearnow, monthnow, daynow, hournow, out value, out retvalue))
                     {
                         MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         ob.mySerialPortClose();
@@ -729,7 +729,7 @@ namespace CountersControl
                     dataGridView4.Rows[numofrow].Cells[15].Value = (ob.myRound((double)value)).ToString();
 
                     //Читаем Q2
-                    if (!ob.myReadArhivParamEncont(12, 6, flag, yearnow, monthnow, daynow, hournow, out value, out retvalue))
+                    if (!ob.myReadArhivParamEncont(12, 6, kind, yearnow, monthnow, daynow, hournow, out value, out retvalue))
                     {
                         MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         ob.mySerialPortClose();
@@ -742,7 +742,7 @@ namespace CountersControl
                     dataGridView4.Rows[numofrow].Cells[16].Value = (ob.myRound((double)value)).ToString();
 
 
-                    if (!ob.myReadArhivParamEncont(12, 8, flag, yearnow, monthnow, daynow, hournow, out value, out retvalue))
+                    if (!ob.myReadArhivParamEncont(12, 8, kind, yearnow, monthnow, daynow, hournow, out value, out retvalue))
                     {
                         MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         ob.mySerialPortClose();
@@ -755,7 +755,7 @@ namespace CountersControl
                     value = (float)Math.Round((double)value, 2);
                     dataGridView4.Rows[numofrow].Cells[19].Value = (value).ToString();
 
-                    if (!ob.myReadArhivParamEncont(12, 17, flag, yearnow, monthnow, daynow, hournow, out value, out retvalue))
+                    if (!ob.myReadArhivParamEncont(12, 17, kind, yearnow, monthnow, daynow, hournow, out value, out retvalue))
                     {
                         MessageBox.Show(ob.myError, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         ob.mySerialPortClose();
