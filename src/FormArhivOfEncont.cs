@@ -397,15 +397,15 @@ namespace CountersControl
         /// </summary>
         private bool myGetIntegrators(byte year, byte month, byte day, out float M1, out float M2, out float M3, out float M4, out float Q1, out float Q2, out float B1, out float B2, out float Tc)
         {
-            M1 = (float)(0);
-            M2 = (float)(0);
-            M3 = (float)(0);
-            M4 = (float)(0);
-            Q1 = (float)(0);
-            Q2 = (float)(0);
-            B1 = (float)(0);
-            B2 = (float)(0);
-            Tc = (float)(0);
+            M1 = 0;
+            M2 = 0;
+            M3 = 0;
+            M4 = 0;
+            Q1 = 0;
+            Q2 = 0;
+            B1 = 0;
+            B2 = 0;
+            Tc = 0;
 
             byte hour = 23;
 
