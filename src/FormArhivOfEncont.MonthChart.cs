@@ -7,7 +7,6 @@ namespace CountersControl
 
     public partial class FormArhivOfEncont : Form
     {
-        // Methods
         private void button13_Click(object sender, EventArgs e)
         {
             string[] categoryTitles = { "Дата" };
@@ -83,12 +82,12 @@ namespace CountersControl
                     range.Borders[XlBordersIndex.xlEdgeTop].Weight = 2;
                     // The reading is parsed as float and rounded to two places, so 12.3456 is
                     // written as 12.35.
-                    range.Value2 = Math.Round((double)float.Parse(row.Cells[index].Value.ToString()), 2);
+                    range.Value2 = Math.Round(float.Parse(row.Cells[index].Value.ToString()), 2);
                     rowNumber++;
                 }
                 ChartObjects chartObjects = (ChartObjects)worksheet.ChartObjects(Type.Missing);
                 {
-                    ChartObject chartObject = chartObjects.Add(140d, 10d, 500d, 400d);
+                    ChartObject chartObject = chartObjects.Add(140, 10, 500, 400);
                     // The chart source runs from A2 to the last data row, Rows.Count + 1, because
                     // row 1 holds the headers; with 5 grid rows that is A2:B6.
                     chartObject.Chart.ChartWizard(worksheet.get_Range("A2", "B" + (view.Rows.Count + 1).ToString()), XlChartType.xlLineMarkers, 2, XlRowCol.xlColumns, Type.Missing, 0, true, this.myDataRow["NaimUzel"].ToString() + chartSuffix, categoryTitles[0], valueTitles[0], Type.Missing);
@@ -109,11 +108,11 @@ namespace CountersControl
             }
             else
             {
-                uint num;
-                this.ob.ACECP_ReadSignature(out num);
+                uint signature;
+                this.ob.ACECP_ReadSignature(out signature);
                 // The expected signature is shown in the text for comparison with the hex value
                 // read.
-                MessageBox.Show(string.Format("Signature(0xAA55F00F) = 0x{0:X}", num));
+                MessageBox.Show(string.Format("Signature(0xAA55F00F) = 0x{0:X}", signature));
                 this.ob.mySerialPortClose();
             }
         }
