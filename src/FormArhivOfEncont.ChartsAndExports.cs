@@ -173,7 +173,6 @@ namespace CountersControl
                 DateTime dd = (DateTime)myRow["datearhiv"];
                 if (dd.Year == dfirst.Year)
                 {
-                    dd = (DateTime)myRow["datearhiv"];
                     if (dd.Month == dfirst.Month)
                     {
 
@@ -273,8 +272,8 @@ namespace CountersControl
         private void button8_Click(object sender, EventArgs e)
         {
             // Each entry maps a grid column name to a header, a sheet column letter and a width;
-            // the final flag appears to mark numeric columns, since only the date and HC columns
-            // leave it false.
+            // the final flag marks the numeric columns, written with two decimals; the date and
+            // HC columns leave it false.
             myExcelCell[] myArray = new myExcelCell[21];
             myArray[0] = new myExcelCell("Column1", "День", "A", 6, false);
             myArray[1] = new myExcelCell("Column2", "Мес", "B", 6, false);
