@@ -83,7 +83,7 @@ namespace CountersControl
                     // in bits 0-5, minutes 6-11, hours 12-16, day 17-21, month 22-25 and year
                     // offset 26-31. For example, bytes AD A7 DC 14 give year offset 5, month 3,
                     // day 14, 10:30:45, shown as 14.03.2025 10:30:45.
-                    DateLogYears = Convert.ToByte(DataArray[12] >> (6 - 4));
+                    DateLogYears = Convert.ToByte(DataArray[12] >> 2);
                     DateLogMonths = Convert.ToByte(Convert.ToByte((DataArray[12] & 3) << 2) + Convert.ToByte((DataArray[11] & 192) >> 6));
                     DateLogDays = Convert.ToByte((DataArray[11] & 62) >> 1);
 
@@ -109,7 +109,7 @@ namespace CountersControl
                 listBoxSysLog.Items.Add(OutputString);
 
                 // The bar only reaches count - 1, because i never equals Maximum inside the loop.
-                progressBarLoad.Value = (Int16)i;
+                progressBarLoad.Value = i;
                 progressBarLoad.Refresh();
             }
 
@@ -173,7 +173,7 @@ namespace CountersControl
                     // This record carries two packed timestamps in the same layout as bytes 9..12.
                     // The one in bytes 13..16 is printed first as the power-off time, and the one
                     // in bytes 9..12 second as the power-on time.
-                    DateLogYears = Convert.ToByte(DataArray[16] >> (6 - 4));
+                    DateLogYears = Convert.ToByte(DataArray[16] >> 2);
                     DateLogMonths = Convert.ToByte(Convert.ToByte((DataArray[16] & 3) << 2) + Convert.ToByte((DataArray[15] & 192) >> 6));
                     DateLogDays = Convert.ToByte((DataArray[15] & 62) >> 1);
 
@@ -184,7 +184,7 @@ namespace CountersControl
                     OutputString += String.Format("Выкл {2:00}.{1:00}.{0:0000} {3:00}:{4:00}:{5:00}; ",
                                     (2000 + DateLogYears + 20), DateLogMonths, DateLogDays, TimeLogHour, TimeLogMinutes, TimeLogSeconds);
 
-                    DateLogYears = Convert.ToByte(DataArray[12] >> (6 - 4));
+                    DateLogYears = Convert.ToByte(DataArray[12] >> 2);
                     DateLogMonths = Convert.ToByte(Convert.ToByte((DataArray[12] & 3) << 2) + Convert.ToByte((DataArray[11] & 192) >> 6));
                     DateLogDays = Convert.ToByte((DataArray[11] & 62) >> 1);
 
@@ -201,7 +201,7 @@ namespace CountersControl
                 }
                 listBoxSysLog.Items.Add(OutputString);
 
-                progressBarLoad.Value = (Int16)i;
+                progressBarLoad.Value = i;
                 progressBarLoad.Refresh();
             }
 
@@ -263,7 +263,7 @@ namespace CountersControl
                     // Bytes 9..12 hold the clock before the change and bytes 13..16 the clock
                     // after it. Both use the same packed layout, and they are printed in that
                     // order.
-                    DateLogYears = Convert.ToByte(DataArray[12] >> (6 - 4));
+                    DateLogYears = Convert.ToByte(DataArray[12] >> 2);
                     DateLogMonths = Convert.ToByte(Convert.ToByte((DataArray[12] & 3) << 2) + Convert.ToByte((DataArray[11] & 192) >> 6));
                     DateLogDays = Convert.ToByte((DataArray[11] & 62) >> 1);
 
@@ -274,7 +274,7 @@ namespace CountersControl
                     OutputString += String.Format("До изменения {2:00}.{1:00}.{0:0000} {3:00}:{4:00}:{5:00}; ",
                                     (2000 + DateLogYears + 20), DateLogMonths, DateLogDays, TimeLogHour, TimeLogMinutes, TimeLogSeconds);
 
-                    DateLogYears = Convert.ToByte(DataArray[16] >> (6 - 4));
+                    DateLogYears = Convert.ToByte(DataArray[16] >> 2);
                     DateLogMonths = Convert.ToByte(Convert.ToByte((DataArray[16] & 3) << 2) + Convert.ToByte((DataArray[15] & 192) >> 6));
                     DateLogDays = Convert.ToByte((DataArray[15] & 62) >> 1);
 
@@ -291,7 +291,7 @@ namespace CountersControl
                 }
                 listBoxSysLog.Items.Add(OutputString);
 
-                progressBarLoad.Value = (Int16)i;
+                progressBarLoad.Value = i;
                 progressBarLoad.Refresh();
             }
 
@@ -373,7 +373,7 @@ namespace CountersControl
                             break;
                     }
 
-                    DateLogYears = Convert.ToByte(DataArray[12] >> (6 - 4));
+                    DateLogYears = Convert.ToByte(DataArray[12] >> 2);
                     DateLogMonths = Convert.ToByte(Convert.ToByte((DataArray[12] & 3) << 2) + Convert.ToByte((DataArray[11] & 192) >> 6));
                     DateLogDays = Convert.ToByte((DataArray[11] & 62) >> 1);
 
@@ -392,7 +392,7 @@ namespace CountersControl
                 }
                 listBoxSysLog.Items.Add(OutputString);
 
-                progressBarLoad.Value = (Int16)i;
+                progressBarLoad.Value = i;
                 progressBarLoad.Refresh();
             }
 
