@@ -84,12 +84,12 @@ namespace CountersControl
                     // offset 26-31. For example, bytes AD A7 DC 14 give year offset 5, month 3,
                     // day 14, 10:30:45, shown as 14.03.2025 10:30:45.
                     DateLogYears = Convert.ToByte(DataArray[12] >> 2);
-                    DateLogMonths = Convert.ToByte(Convert.ToByte((DataArray[12] & 3) << 2) + Convert.ToByte((DataArray[11] & 192) >> 6));
-                    DateLogDays = Convert.ToByte((DataArray[11] & 62) >> 1);
+                    DateLogMonths = Convert.ToByte(Convert.ToByte((DataArray[12] & 0x03) << 2) + Convert.ToByte((DataArray[11] & 0xC0) >> 6));
+                    DateLogDays = Convert.ToByte((DataArray[11] & 0x3E) >> 1);
 
-                    TimeLogHour = Convert.ToByte(Convert.ToByte((DataArray[11] & 1) << 4) + Convert.ToByte((DataArray[10] & 240) >> 4));
-                    TimeLogMinutes = Convert.ToByte(Convert.ToByte((DataArray[10] & 15) << 2) + Convert.ToByte((DataArray[9] & 192) >> 6));
-                    TimeLogSeconds = Convert.ToByte(DataArray[9] & 63);
+                    TimeLogHour = Convert.ToByte(Convert.ToByte((DataArray[11] & 0x01) << 4) + Convert.ToByte((DataArray[10] & 0xF0) >> 4));
+                    TimeLogMinutes = Convert.ToByte(Convert.ToByte((DataArray[10] & 0x0F) << 2) + Convert.ToByte((DataArray[9] & 0xC0) >> 6));
+                    TimeLogSeconds = Convert.ToByte(DataArray[9] & 0x3F);
 
                     // The year is printed as 2000 + 20 + the 6-bit offset, so offsets 0..63 map to
                     // 2020..2083. The arguments are passed as year, month, day but placed in the
@@ -174,23 +174,23 @@ namespace CountersControl
                     // The one in bytes 13..16 is printed first as the power-off time, and the one
                     // in bytes 9..12 second as the power-on time.
                     DateLogYears = Convert.ToByte(DataArray[16] >> 2);
-                    DateLogMonths = Convert.ToByte(Convert.ToByte((DataArray[16] & 3) << 2) + Convert.ToByte((DataArray[15] & 192) >> 6));
-                    DateLogDays = Convert.ToByte((DataArray[15] & 62) >> 1);
+                    DateLogMonths = Convert.ToByte(Convert.ToByte((DataArray[16] & 0x03) << 2) + Convert.ToByte((DataArray[15] & 0xC0) >> 6));
+                    DateLogDays = Convert.ToByte((DataArray[15] & 0x3E) >> 1);
 
-                    TimeLogHour = Convert.ToByte(Convert.ToByte((DataArray[15] & 1) << 4) + Convert.ToByte((DataArray[14] & 240) >> 4));
-                    TimeLogMinutes = Convert.ToByte(Convert.ToByte((DataArray[14] & 15) << 2) + Convert.ToByte((DataArray[13] & 192) >> 6));
-                    TimeLogSeconds = Convert.ToByte(DataArray[13] & 63);
+                    TimeLogHour = Convert.ToByte(Convert.ToByte((DataArray[15] & 0x01) << 4) + Convert.ToByte((DataArray[14] & 0xF0) >> 4));
+                    TimeLogMinutes = Convert.ToByte(Convert.ToByte((DataArray[14] & 0x0F) << 2) + Convert.ToByte((DataArray[13] & 0xC0) >> 6));
+                    TimeLogSeconds = Convert.ToByte(DataArray[13] & 0x3F);
 
                     OutputString += String.Format("Выкл {2:00}.{1:00}.{0:0000} {3:00}:{4:00}:{5:00}; ",
                                     (2000 + DateLogYears + 20), DateLogMonths, DateLogDays, TimeLogHour, TimeLogMinutes, TimeLogSeconds);
 
                     DateLogYears = Convert.ToByte(DataArray[12] >> 2);
-                    DateLogMonths = Convert.ToByte(Convert.ToByte((DataArray[12] & 3) << 2) + Convert.ToByte((DataArray[11] & 192) >> 6));
-                    DateLogDays = Convert.ToByte((DataArray[11] & 62) >> 1);
+                    DateLogMonths = Convert.ToByte(Convert.ToByte((DataArray[12] & 0x03) << 2) + Convert.ToByte((DataArray[11] & 0xC0) >> 6));
+                    DateLogDays = Convert.ToByte((DataArray[11] & 0x3E) >> 1);
 
-                    TimeLogHour = Convert.ToByte(Convert.ToByte((DataArray[11] & 1) << 4) + Convert.ToByte((DataArray[10] & 240) >> 4));
-                    TimeLogMinutes = Convert.ToByte(Convert.ToByte((DataArray[10] & 15) << 2) + Convert.ToByte((DataArray[9] & 192) >> 6));
-                    TimeLogSeconds = Convert.ToByte(DataArray[9] & 63);
+                    TimeLogHour = Convert.ToByte(Convert.ToByte((DataArray[11] & 0x01) << 4) + Convert.ToByte((DataArray[10] & 0xF0) >> 4));
+                    TimeLogMinutes = Convert.ToByte(Convert.ToByte((DataArray[10] & 0x0F) << 2) + Convert.ToByte((DataArray[9] & 0xC0) >> 6));
+                    TimeLogSeconds = Convert.ToByte(DataArray[9] & 0x3F);
 
                     OutputString += String.Format("Вкл {2:00}.{1:00}.{0:0000} {3:00}:{4:00}:{5:00};\n",
                                     (2000 + DateLogYears + 20), DateLogMonths, DateLogDays, TimeLogHour, TimeLogMinutes, TimeLogSeconds);
@@ -264,23 +264,23 @@ namespace CountersControl
                     // after it. Both use the same packed layout, and they are printed in that
                     // order.
                     DateLogYears = Convert.ToByte(DataArray[12] >> 2);
-                    DateLogMonths = Convert.ToByte(Convert.ToByte((DataArray[12] & 3) << 2) + Convert.ToByte((DataArray[11] & 192) >> 6));
-                    DateLogDays = Convert.ToByte((DataArray[11] & 62) >> 1);
+                    DateLogMonths = Convert.ToByte(Convert.ToByte((DataArray[12] & 0x03) << 2) + Convert.ToByte((DataArray[11] & 0xC0) >> 6));
+                    DateLogDays = Convert.ToByte((DataArray[11] & 0x3E) >> 1);
 
-                    TimeLogHour = Convert.ToByte(Convert.ToByte((DataArray[11] & 1) << 4) + Convert.ToByte((DataArray[10] & 240) >> 4));
-                    TimeLogMinutes = Convert.ToByte(Convert.ToByte((DataArray[10] & 15) << 2) + Convert.ToByte((DataArray[9] & 192) >> 6));
-                    TimeLogSeconds = Convert.ToByte(DataArray[9] & 63);
+                    TimeLogHour = Convert.ToByte(Convert.ToByte((DataArray[11] & 0x01) << 4) + Convert.ToByte((DataArray[10] & 0xF0) >> 4));
+                    TimeLogMinutes = Convert.ToByte(Convert.ToByte((DataArray[10] & 0x0F) << 2) + Convert.ToByte((DataArray[9] & 0xC0) >> 6));
+                    TimeLogSeconds = Convert.ToByte(DataArray[9] & 0x3F);
 
                     OutputString += String.Format("До изменения {2:00}.{1:00}.{0:0000} {3:00}:{4:00}:{5:00}; ",
                                     (2000 + DateLogYears + 20), DateLogMonths, DateLogDays, TimeLogHour, TimeLogMinutes, TimeLogSeconds);
 
                     DateLogYears = Convert.ToByte(DataArray[16] >> 2);
-                    DateLogMonths = Convert.ToByte(Convert.ToByte((DataArray[16] & 3) << 2) + Convert.ToByte((DataArray[15] & 192) >> 6));
-                    DateLogDays = Convert.ToByte((DataArray[15] & 62) >> 1);
+                    DateLogMonths = Convert.ToByte(Convert.ToByte((DataArray[16] & 0x03) << 2) + Convert.ToByte((DataArray[15] & 0xC0) >> 6));
+                    DateLogDays = Convert.ToByte((DataArray[15] & 0x3E) >> 1);
 
-                    TimeLogHour = Convert.ToByte(Convert.ToByte((DataArray[15] & 1) << 4) + Convert.ToByte((DataArray[14] & 240) >> 4));
-                    TimeLogMinutes = Convert.ToByte(Convert.ToByte((DataArray[14] & 15) << 2) + Convert.ToByte((DataArray[13] & 192) >> 6));
-                    TimeLogSeconds = Convert.ToByte(DataArray[13] & 63);
+                    TimeLogHour = Convert.ToByte(Convert.ToByte((DataArray[15] & 0x01) << 4) + Convert.ToByte((DataArray[14] & 0xF0) >> 4));
+                    TimeLogMinutes = Convert.ToByte(Convert.ToByte((DataArray[14] & 0x0F) << 2) + Convert.ToByte((DataArray[13] & 0xC0) >> 6));
+                    TimeLogSeconds = Convert.ToByte(DataArray[13] & 0x3F);
 
                     OutputString += String.Format("После изменения {2:00}.{1:00}.{0:0000} {3:00}:{4:00}:{5:00};\n",
                                     (2000 + DateLogYears + 20), DateLogMonths, DateLogDays, TimeLogHour, TimeLogMinutes, TimeLogSeconds);
@@ -374,12 +374,12 @@ namespace CountersControl
                     }
 
                     DateLogYears = Convert.ToByte(DataArray[12] >> 2);
-                    DateLogMonths = Convert.ToByte(Convert.ToByte((DataArray[12] & 3) << 2) + Convert.ToByte((DataArray[11] & 192) >> 6));
-                    DateLogDays = Convert.ToByte((DataArray[11] & 62) >> 1);
+                    DateLogMonths = Convert.ToByte(Convert.ToByte((DataArray[12] & 0x03) << 2) + Convert.ToByte((DataArray[11] & 0xC0) >> 6));
+                    DateLogDays = Convert.ToByte((DataArray[11] & 0x3E) >> 1);
 
-                    TimeLogHour = Convert.ToByte(Convert.ToByte((DataArray[11] & 1) << 4) + Convert.ToByte((DataArray[10] & 240) >> 4));
-                    TimeLogMinutes = Convert.ToByte(Convert.ToByte((DataArray[10] & 15) << 2) + Convert.ToByte((DataArray[9] & 192) >> 6));
-                    TimeLogSeconds = Convert.ToByte(DataArray[9] & 63);
+                    TimeLogHour = Convert.ToByte(Convert.ToByte((DataArray[11] & 0x01) << 4) + Convert.ToByte((DataArray[10] & 0xF0) >> 4));
+                    TimeLogMinutes = Convert.ToByte(Convert.ToByte((DataArray[10] & 0x0F) << 2) + Convert.ToByte((DataArray[9] & 0xC0) >> 6));
+                    TimeLogSeconds = Convert.ToByte(DataArray[9] & 0x3F);
 
                     // As in the other three logs, the line ends with "\n": export relies on each
                     // item's own "\n" to separate entries.
