@@ -88,9 +88,7 @@ namespace CountersControl
             s = "******   ";
 
           // The timestamp is packed into four little-endian bytes 9..12: seconds 6 bits, minutes
-          // 6, hours 5, day 5, month 4, year 6 bits counted from 2020. Example: bytes 9..12 =
-          // 0x1E,0x9C,0x2B,0x10 give year 4 (2024), month 0x0<<2 + 0 = 0? Month = (0x10&3)<<2 +
-          // (0x2B>>6) = 0, so real records will differ, but the bit layout is fixed.
+          // 6, hours 5, day 5, month 4, year 6 bits counted from 2020.
           d_yy = Convert.ToByte(buf[12] >> 2);
           d_MM = Convert.ToByte(Convert.ToByte((buf[12] & 0x03) << 2) + Convert.ToByte((buf[11] & 0xC0) >> 6));
           d_dd = Convert.ToByte((buf[11] & 0x3E) >> 1);
