@@ -275,7 +275,7 @@ namespace CountersControl
     private void buttonSysLogWorkModeChanges_Click(System.Object sender, System.EventArgs e)
     {
       UInt16 arC;
-      UInt16 u;
+      UInt16 mode;
       byte d_MM, d_dd, d_yy, h_hh, m_mm, s_ss;
       string s;
       Byte[] buf = new Byte[128];
@@ -313,8 +313,8 @@ namespace CountersControl
           s += "Режим: ";
           // Mode is read little-endian; 0 is operation, 1 is service, any other value is shown as
           // dashes.
-          u = BitConverter.ToUInt16(buf, 13);
-          switch (u)
+          mode = BitConverter.ToUInt16(buf, 13);
+          switch (mode)
           {
             case 0:
               s += "<Работа>  ";
