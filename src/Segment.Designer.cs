@@ -171,8 +171,7 @@ namespace CountersControl
 
 		private void Segment_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
-			int index;
-			index = 0;
+			int index = 0;
 			System.Drawing.SolidBrush solidBrush = new System.Drawing.SolidBrush(System.Drawing.SystemColors.Control);
             if (mydecimalpoint)
 			{
@@ -187,10 +186,7 @@ namespace CountersControl
 			do
 			{
 				e.Graphics.DrawLine(this.arrofpen[0], new System.Drawing.Point(4 + index, 2 + index), new System.Drawing.Point(width - 13 - index, 2 + index));
-				checked
-				{
-					index++;
-				}
+				index++;
 			}
 			while (index <= 3);
 			
@@ -198,50 +194,35 @@ namespace CountersControl
 			do
 			{
 				e.Graphics.DrawLine(this.arrofpen[1], new System.Drawing.Point(width - 12 - index, 4 + index), new System.Drawing.Point(width - 12 - index, (height / 2) - 3 - index));
-				checked
-				{
-					index++;
-				}
+				index++;
 			}
 			while (index <= 3);
 			index = 0;
 			do
 			{
 				e.Graphics.DrawLine(this.arrofpen[2], new System.Drawing.Point(width - 12 - index, (height / 2) + index), new System.Drawing.Point(width - 12 - index, height - 7 - index));
-				checked
-				{
-					index++;
-				}
+				index++;
 			}
 			while (index <= 3);
 			index = 0;
 			do
 			{
 				e.Graphics.DrawLine(this.arrofpen[3], new System.Drawing.Point(7 - index, (height - 8) + index), new System.Drawing.Point((width - 16) + index, (height - 8) + index));
-				checked
-				{
-					index++;
-				}
+				index++;
 			}
 			while (index <= 3);
 			index = 0;
 			do
 			{
 				e.Graphics.DrawLine(this.arrofpen[4], new System.Drawing.Point(3 + index, (height / 2) + index), new System.Drawing.Point(3 + index, height - 7 - index));
-				checked
-				{
-					index++;
-				}
+				index++;
 			}
 			while (index <= 3);
 			index = 0;
 			do
 			{
 				e.Graphics.DrawLine(this.arrofpen[5], new System.Drawing.Point(3 + index, 4 + index), new System.Drawing.Point(3 + index, (height / 2) - 3 - index));
-				checked
-				{
-					index++;
-				}
+				index++;
 			}
 			while (index <= 3);
 			index = 0;
@@ -249,10 +230,7 @@ namespace CountersControl
 			{
 				e.Graphics.DrawLine(this.arrofpen[6], new System.Drawing.Point(7 - index, (height / 2) - 3 + index), new System.Drawing.Point((width - 15) + index, (height / 2) - 3 + index));
 				e.Graphics.DrawLine(this.arrofpen[6], new System.Drawing.Point(5 + index, (height / 2) - 1 + index), new System.Drawing.Point(width - 13 - index, (height / 2) - 1 + index));
-				checked
-				{
-					index++;
-				}
+				index++;
 			}
 			while (index <= 1);
 			e.Graphics.FillRectangle(solidBrush, width - 8, height - 9, 5, 5);
