@@ -104,8 +104,8 @@ namespace CountersControl
 			int rashodX = 0;
 			int addressY = 0;
 			int addressX = 0;
-			System.Drawing.Color pen0 = System.Drawing.Color.Black;
-			System.Drawing.Color tx2 = System.Drawing.Color.White;
+			System.Drawing.Color addressColor = System.Drawing.Color.Black;
+			System.Drawing.Color rashodColor = System.Drawing.Color.White;
 			if (dataRow == null)
 			{
 				return;
@@ -120,43 +120,43 @@ namespace CountersControl
                     rashodX = 40;
                     addressY = 110;
                     addressX = 30;
-                    pen0 = System.Drawing.Color.Black;
+                    addressColor = System.Drawing.Color.Black;
                     break;
                 case "Encont":
                     image = imageList1.Images[1];
                     rashodX = 55;
-                    tx2 = System.Drawing.Color.Red;
+                    rashodColor = System.Drawing.Color.Red;
                     addressY = 110;
                     addressX = 30;
-                    pen0 = System.Drawing.Color.Black;
+                    addressColor = System.Drawing.Color.Black;
                     break;
                 case "US800-4":
                     image = imageList1.Images[2];
                     rashodX = 40;
                     addressY = 110;
                     addressX = 30;
-                    pen0 = System.Drawing.Color.Black;
+                    addressColor = System.Drawing.Color.Black;
                     break;
                 case "US800_Axx":
                     image = imageList1.Images[3];
                     rashodX = 40;
                     addressY = 110;
                     addressX = 30;
-                    pen0 = System.Drawing.Color.Black;
+                    addressColor = System.Drawing.Color.Black;
                     break;
                 case "US800M_AB":
                     image = imageList1.Images[4];
                     rashodX = 40;
                     addressY = 110;
                     addressX = 30;
-                    pen0 = System.Drawing.Color.Black;
+                    addressColor = System.Drawing.Color.Black;
                     break;
                 case "US800M":
                     image = imageList1.Images[5];
                     rashodX = 40;
                     addressY = 110;
                     addressX = 30;
-                    pen0 = System.Drawing.Color.Black;
+                    addressColor = System.Drawing.Color.Black;
                     break;
 			}
 			// Nothing is drawn until the tile is placed in a parent.
@@ -166,13 +166,13 @@ namespace CountersControl
 				// the control's current size.
 				e.Graphics.DrawImage(image, new System.Drawing.Rectangle(0, 0, 150, 170), 0, 0, 150, 170, System.Drawing.GraphicsUnit.Pixel, null);
 				using (System.Drawing.Font font = new System.Drawing.Font("Times New Roman", 12f, System.Drawing.FontStyle.Bold))
-				using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(pen0))
+				using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(addressColor))
 					e.Graphics.DrawString("Адрес: " + dataRow["Addres"].ToString(), font, brush, new System.Drawing.Point(addressX, addressY));
 				if (myRashod.Length > 0)
 				{
 					using (System.Drawing.Font font = new System.Drawing.Font("Times New Roman", 11f, System.Drawing.FontStyle.Bold))
-					using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(tx2))
-						e.Graphics.DrawString(myRashod.ToString(), font, brush, new System.Drawing.Point(rashodX, 18));
+					using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(rashodColor))
+						e.Graphics.DrawString(myRashod, font, brush, new System.Drawing.Point(rashodX, 18));
 				}
 				// A 3-pixel frame marks the focused tile; the focus handlers call Refresh so the
 				// frame appears and disappears at once.
