@@ -81,7 +81,7 @@ namespace CountersControl
 		/// Unlike Leave, this does not check Parent. A tile whose row was removed leaves the node
 		/// menu as it is.
 		/// </summary>
-		private void PortObj_GotFocus(object sender, EventArgs e)
+		private void UzelObj_GotFocus(object sender, EventArgs e)
 		{
 			Refresh();
 			DataRow row = my_FindRow();
@@ -89,7 +89,7 @@ namespace CountersControl
 			((FormPort)Parent).myUzelMenuEnabled(true, row["naimuzel"].ToString(), my_idrow, this);
 		}
 
-		private void PortObj_LostFocus(object sender, EventArgs e)
+		private void UzelObj_LostFocus(object sender, EventArgs e)
 		{
 			Refresh();
 			((FormPort)Parent).myUzelMenuEnabled(false, null, -1, null);
@@ -243,9 +243,9 @@ namespace CountersControl
 			this.Size = new System.Drawing.Size(150, 170);
 			this.Load += new System.EventHandler(this.UzelObj_Load);
 			this.Paint += new System.Windows.Forms.PaintEventHandler(this.UzelObj_Paint);
-			this.GotFocus += new System.EventHandler(this.PortObj_GotFocus);
+			this.GotFocus += new System.EventHandler(this.UzelObj_GotFocus);
 			this.Leave += new System.EventHandler(this.UzelObj_Leave);
-			this.LostFocus += new System.EventHandler(this.PortObj_LostFocus);
+			this.LostFocus += new System.EventHandler(this.UzelObj_LostFocus);
 			((System.ComponentModel.ISupportInitialize)this.errorProvider1).EndInit();
 			this.ResumeLayout(false);
 			this.PerformLayout();
