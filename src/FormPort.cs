@@ -66,11 +66,10 @@ namespace CountersControl
             my_port.Top = 50;
             my_port.ContextMenuStrip = contextMenuStrip1;
 
-            PortTableRecord r=new PortTableRecord();
-            DataRow rr=myDataBase.DataSet1.Ports.Rows.Find(my_idofport);
+            DataRow portrow=myDataBase.DataSet1.Ports.Rows.Find(my_idofport);
             // Modem behaviour depends on an exact, case-sensitive match of typeport with "MODEM".
             // Any other value, including a different case, is treated as a direct line.
-            if(rr["typeport"].ToString()=="MODEM")
+            if(portrow["typeport"].ToString()=="MODEM")
             {
               ModemFlag=true;
             }
@@ -154,13 +153,13 @@ namespace CountersControl
         {
             if (MessageBox.Show("Вы уверены, что хотите удалить узел учета?", "Предупреждение!!!", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel) return;
             if (idrecofuzels == -1) return;
-            int ii = idrecofuzels;
+            int iduzel = idrecofuzels;
             foreach (Control c in Controls)
             {
                 // Node controls are recognised by their full type name string. Renaming the class
                 // or its namespace silently stops this match, here and in every other loop of this
                 // form.
-                if (c.GetType().ToString() == "CountersControl.UzelObj" && ((UzelObj)c).my_iduzelrow == ii)
+                if (c.GetType().ToString() == "CountersControl.UzelObj" && ((UzelObj)c).my_iduzelrow == iduzel)
                 {
                     Controls.Remove(c);
                 }
@@ -170,7 +169,7 @@ namespace CountersControl
                 
                 // Find returns null for an id with no row. IndexOf then gives -1 and the indexer
                 // throws, so idrecofuzels must name an existing row.
-                int i = myDataBase.DataSet1.Uzels.Rows.IndexOf(myDataBase.DataSet1.Uzels.Rows.Find(ii));
+                int i = myDataBase.DataSet1.Uzels.Rows.IndexOf(myDataBase.DataSet1.Uzels.Rows.Find(iduzel));
                 myDataBase.DataSet1.Uzels.Rows[i].Delete();
                 System.Threading.Thread.Sleep(20);
                 myDataBase.adapteruzels.Update(myDataBase.DataSet1.Uzels);
@@ -392,19 +391,19 @@ namespace CountersControl
         {
             int retid = -1;
             int tempid = -1;
-            bool flag;
+            bool drawn;
             foreach (DataRow r in myDataBase.DataSet1.Uzels.Rows)
             {
-                flag = false;               
+                drawn = false;               
                 tempid = (int)r["id"];
                 foreach (Control c in Controls)
                 {
                     if (c.GetType().ToString() == "CountersControl.UzelObj" && ((UzelObj)c).my_iduzelrow == tempid)
                     {
-                        flag = true;
+                        drawn = true;
                     }
                 }
-                if (!flag)
+                if (!drawn)
                 {
                     retid = tempid;
                 }
@@ -1297,16 +1296,16 @@ namespace CountersControl
         /// </summary>
         public void myDeletePort()
         {
-            bool f = false;
+            bool hasUzels = false;
             foreach (Control c in this.Controls)
             {
                 if (c.GetType().ToString() == "CountersControl.UzelObj")
                 {
-                    f = true;
+                    hasUzels = true;
 
                 }
             }
-            if (f)
+            if (hasUzels)
             {
                 MessageBox.Show("Необходимо сначала удалить все узлы", "Внимание", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
