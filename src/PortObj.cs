@@ -72,7 +72,7 @@ namespace CountersControl
                 e.Graphics.DrawString(dr["NumPort"].ToString(), font, brush, new Point(5, 130));
             // A 3-pixel frame is drawn only while focused. It is inset by one pixel so the right
             // and bottom edges stay inside the control.
-            if (this.Focused != false) { using (Pen pen = new Pen(SystemColors.ControlText, 3)) e.Graphics.DrawRectangle(pen, 0, 0, this.Width - 1, this.Height - 1); }
+            if (this.Focused) { using (Pen pen = new Pen(SystemColors.ControlText, 3)) e.Graphics.DrawRectangle(pen, 0, 0, this.Width - 1, this.Height - 1); }
 
         }
 
