@@ -111,7 +111,7 @@ namespace CountersControl
          crc0=(Byte)(crc1 ^ TABLE2[index]);
          crc1=TABLE1[index];
       }
-      crc=(int)((crc1 << 8) + crc0);
+      crc=(crc1 << 8) + crc0;
    }
 
    /// <summary>
