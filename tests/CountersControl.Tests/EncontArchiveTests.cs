@@ -432,7 +432,7 @@ namespace CountersControl.Tests
             }
         }
 
-        /// <summary>Issue 7.3: the monthly grid's export put m2 (Column5) under m3 and m4.</summary>
+        /// <summary>The monthly grid's export and chart take m3 and m4 from their own columns, not from m2's (Column5).</summary>
         [Fact]
         public void TheMonthlyGridExportAndChartTakeM3AndM4FromTheirOwnColumns()
         {
